@@ -1,0 +1,358 @@
+// Stand-in for DevExpress XPO (collections), which is not available here.
+namespace DevExpress.Xpo
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Linq;
+
+    using DevExpress.Data.Filtering;
+    using DevExpress.Data.Filtering.Helpers;
+
+    /// <summary>
+    /// A list of persistent objects: either the objects of <see cref="ObjectType"/> in a
+    /// session that fit <see cref="Criteria"/>, loaded on first use, or the elements of an
+    /// association of an owner object, which follow that association's changes in the session.
+    /// <see cref="Filter"/> narrows what the list shows without loading again.
+    /// </summary>
+    public abstract class XPBaseCollection : Component, IList, ITypedList
+    {
+        private readonly XPObject owner;
+        private readonly string propertyName;
+        private List<XPObject> objects;
+        private int loadedStamp;
+        private Session session;
+        private CriteriaOperator criteria;
+        private CriteriaOperator filter;
+        private List<XPObject> view;
+        private int viewVersion = -1;
+        private int version;
+
+        protected XPBaseCollection()
+        {
+            LoadingEnabled = true;
+        }
+
+        internal XPBaseCollection(XPObject owner, string propertyName) : this()
+        {
+            this.owner = owner;
+            this.propertyName = propertyName;
+            session = owner.Session;
+        }
+
+        public Session Session
+        {
+            get { return session; }
+            set
+            {
+                session = value;
+                Reload();
+            }
+        }
+
+        public virtual Type ObjectType { get; set; }
+
+        /// <summary>Which objects are loaded from the session.</summary>
+        public CriteriaOperator Criteria
+        {
+            get { return criteria; }
+            set
+            {
+                criteria = value;
+                Reload();
+            }
+        }
+
+        public string CriteriaString
+        {
+            get { return Criteria == null ? string.Empty : Criteria.ToString(); }
+            set { Criteria = CriteriaOperator.Parse(value); }
+        }
+
+        /// <summary>Which of the loaded objects the list shows.</summary>
+        public CriteriaOperator Filter
+        {
+            get { return filter; }
+            set
+            {
+                filter = value;
+                version++;
+            }
+        }
+
+        public bool LoadingEnabled { get; set; }
+
+        public bool DeleteObjectOnRemove { get; set; }
+
+        public string DisplayableProperties { get; set; }
+
+        private AssociationInfo Association
+        {
+            get { return owner == null ? null : ClassInfo.Get(owner.GetType()).GetAssociation(propertyName); }
+        }
+
+        public void Load()
+        {
+            Objects();
+        }
+
+        /// <summary>Drops what was loaded; the next read loads again.</summary>
+        public void Reload()
+        {
+            objects = null;
+            version++;
+        }
+
+        /// <summary>The loaded objects, before the filter.</summary>
+        internal List<XPObject> Objects()
+        {
+            if (owner != null)
+            {
+                if (objects == null || loadedStamp != owner.Session.AssociationStamp)
+                {
+                    objects = LoadAssociation();
+                    loadedStamp = owner.Session.AssociationStamp;
+                    version++;
+                }
+            }
+            else if (objects == null)
+            {
+                if (!LoadingEnabled || session == null || ObjectType == null)
+                    return new List<XPObject>();
+                objects = session.GetObjects(ObjectType, criteria);
+                version++;
+            }
+            return objects;
+        }
+
+        private List<XPObject> LoadAssociation()
+        {
+            var association = Association;
+            var session = owner.Session;
+            if (!association.IsManyToMany)
+            {
+                return session.GetObjects(association.ElementType, criteria)
+                    .Where(e => ReferenceEquals(association.ElementReference.GetValue(e, null), owner)).ToList();
+            }
+            var result = new List<XPObject>();
+            if (owner.Oid > 0)
+            {
+                lock (session.Store)
+                {
+                    foreach (var link in session.Store.LinkSet(association.Name).OrderBy(l => association.OwnerIsSideA ? l.Item2 : l.Item1))
+                    {
+                        var ownerKey = association.OwnerIsSideA ? link.Item1 : link.Item2;
+                        if (ownerKey != owner.Oid)
+                            continue;
+                        var element = session.GetObjectByKey(association.ElementType, association.OwnerIsSideA ? link.Item2 : link.Item1) as XPObject;
+                        if (element != null)
+                            result.Add(element);
+                    }
+                }
+            }
+            foreach (var change in session.LinkChanges.Where(c => c.Association == association.Name))
+            {
+                var ownerEnd = association.OwnerIsSideA ? change.A : change.B;
+                var element = association.OwnerIsSideA ? change.B : change.A;
+                if (!ReferenceEquals(ownerEnd, owner))
+                    continue;
+                if (change.Add && !result.Contains(element))
+                    result.Add(element);
+                else if (!change.Add)
+                    result.Remove(element);
+            }
+            return result.Where(e => !e.IsDeleted && (ReferenceEquals(criteria, null) || new ExpressionEvaluator(criteria).Fit(e))).ToList();
+        }
+
+        /// <summary>The loaded objects that fit the filter.</summary>
+        private List<XPObject> View()
+        {
+            var loaded = Objects();
+            if (view == null || viewVersion != version)
+            {
+                var evaluator = new ExpressionEvaluator(filter);
+                view = loaded.Where(evaluator.Fit).ToList();
+                viewVersion = version;
+            }
+            return view;
+        }
+
+        public int Add(object newObject)
+        {
+            var instance = (XPObject)newObject;
+            var association = Association;
+            if (association == null)
+            {
+                if (!Objects().Contains(instance))
+                {
+                    objects.Add(instance);
+                    version++;
+                }
+            }
+            else if (!association.IsManyToMany)
+            {
+                association.ElementReference.SetValue(instance, owner, null);
+            }
+            else if (!Objects().Contains(instance))
+            {
+                owner.Session.ChangeLink(association.Name, association.OwnerIsSideA ? owner : instance, association.OwnerIsSideA ? instance : owner, true);
+            }
+            return View().IndexOf(instance);
+        }
+
+        public void Remove(object theObject)
+        {
+            var instance = (XPObject)theObject;
+            var association = Association;
+            if (association == null)
+            {
+                if (objects != null && objects.Remove(instance))
+                    version++;
+            }
+            else if (!association.IsManyToMany)
+            {
+                association.ElementReference.SetValue(instance, null, null);
+            }
+            else
+            {
+                RemoveLink(instance);
+            }
+            if (DeleteObjectOnRemove)
+                instance.Session.Delete(instance);
+        }
+
+        internal void RemoveLink(XPObject element)
+        {
+            var association = Association;
+            owner.Session.ChangeLink(association.Name, association.OwnerIsSideA ? owner : element, association.OwnerIsSideA ? element : owner, false);
+        }
+
+        public int Count
+        {
+            get { return View().Count; }
+        }
+
+        public object this[int index]
+        {
+            get { return View()[index]; }
+            set { throw new NotSupportedException(); }
+        }
+
+        public bool Contains(object value)
+        {
+            return View().Contains(value as XPObject);
+        }
+
+        public int IndexOf(object value)
+        {
+            return View().IndexOf(value as XPObject);
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return View().ToList().GetEnumerator();
+        }
+
+        bool IList.IsReadOnly
+        {
+            get { return false; }
+        }
+
+        bool IList.IsFixedSize
+        {
+            get { return false; }
+        }
+
+        object ICollection.SyncRoot
+        {
+            get { return this; }
+        }
+
+        bool ICollection.IsSynchronized
+        {
+            get { return false; }
+        }
+
+        void IList.Clear()
+        {
+            foreach (var instance in View().ToList())
+                Remove(instance);
+        }
+
+        void IList.Insert(int index, object value)
+        {
+            Add(value);
+        }
+
+        void IList.RemoveAt(int index)
+        {
+            Remove(View()[index]);
+        }
+
+        void ICollection.CopyTo(Array array, int index)
+        {
+            ((ICollection)View()).CopyTo(array, index);
+        }
+
+        PropertyDescriptorCollection ITypedList.GetItemProperties(PropertyDescriptor[] listAccessors)
+        {
+            return ObjectType == null ? new PropertyDescriptorCollection(null) : TypeDescriptor.GetProperties(ObjectType);
+        }
+
+        string ITypedList.GetListName(PropertyDescriptor[] listAccessors)
+        {
+            return ObjectType == null ? string.Empty : ObjectType.Name;
+        }
+    }
+
+    public class XPCollection : XPBaseCollection
+    {
+        public XPCollection()
+        {
+        }
+
+        public XPCollection(IContainer container)
+        {
+            container.Add(this);
+        }
+    }
+
+    public class XPCollection<T> : XPBaseCollection, IEnumerable<T> where T : XPObject
+    {
+        internal XPCollection(XPObject owner, string propertyName) : base(owner, propertyName)
+        {
+        }
+
+        public override Type ObjectType
+        {
+            get { return typeof(T); }
+            set { }
+        }
+
+        public new T this[int index]
+        {
+            get { return (T)base[index]; }
+        }
+
+        public void Add(T newObject)
+        {
+            base.Add(newObject);
+        }
+
+        public void Remove(T theObject)
+        {
+            base.Remove(theObject);
+        }
+
+        public new IEnumerator<T> GetEnumerator()
+        {
+            return ((IEnumerable)this).Cast<T>().ToList().GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return base.GetEnumerator();
+        }
+    }
+}
