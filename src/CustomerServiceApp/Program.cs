@@ -13,6 +13,7 @@ using Sfb.Configuration.Ext;
 using CommonFormsLib.Forms;
 using CommonLib.Enums;
 using Sfb.Shared.Logging;
+using Sfb.App.CustomerService;
 using Sfb.App.CustomerService.Properties;
 
 namespace CustomerServiceApp {

@@ -347,7 +347,10 @@ namespace DevExpress.Xpo
 
         public new IEnumerator<T> GetEnumerator()
         {
-            return ((IEnumerable)this).Cast<T>().ToList().GetEnumerator();
+            var items = new List<T>();
+            foreach (var item in (IEnumerable)this)
+                items.Add((T)item);
+            return items.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()

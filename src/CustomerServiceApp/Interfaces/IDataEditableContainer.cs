@@ -1,0 +1,20 @@
+namespace CustomerServiceApp.Interfaces
+{
+    using Sfb.Shared.Forms.Interfaces;
+
+    /// <summary>A screen whose data can be edited and saved.</summary>
+    public interface IDataEditableContainer : IContainerBase
+    {
+        /// <summary>Unlocks the data for editing, after reading it again when <paramref name="reloadData"/> is set.</summary>
+        void Edit(bool reloadData);
+
+        /// <summary>Stores the edited data; <paramref name="overwrite"/> replaces what another user stored meanwhile.</summary>
+        void Save(bool overwrite);
+    }
+
+    /// <summary>A screen whose data can be read again.</summary>
+    public interface IDataRefreshableContainer
+    {
+        void RefreshData(bool preserveChangedData = false);
+    }
+}
