@@ -11,7 +11,7 @@ namespace DevExpress.LookAndFeel
             get { return DefaultLookAndFeel; }
         }
 
-        public string SkinName { get; private set; }
+        public string SkinName { get; set; }
 
         public void SetSkinStyle(string skinName)
         {

@@ -38,9 +38,18 @@ namespace DevExpress.Utils
     /// <summary>One line of a super tool tip.</summary>
     public abstract class BaseToolTipItem
     {
+        private readonly AppearanceObject appearance = new AppearanceObject();
+
         public string Text { get; set; }
 
         public int LeftIndent { get; set; }
+
+        public System.Drawing.Image Image { get; set; }
+
+        public AppearanceObject Appearance
+        {
+            get { return this.appearance; }
+        }
     }
 
     public class ToolTipItem : BaseToolTipItem

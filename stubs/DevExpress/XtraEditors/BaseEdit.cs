@@ -2,6 +2,7 @@
 namespace DevExpress.XtraEditors
 {
     using System;
+    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
@@ -39,6 +40,25 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public abstract class BaseEdit : BaseControl
     {
+        /// <summary>The editor type for each repository item type, for <see cref="CreateEditor"/>.</summary>
+        private static readonly Dictionary<Type, Type> EditorTypes = new Dictionary<Type, Type>
+        {
+            { typeof(RepositoryItemTextEdit), typeof(TextEdit) },
+            { typeof(RepositoryItemMemoEdit), typeof(MemoEdit) },
+            { typeof(RepositoryItemButtonEdit), typeof(ButtonEdit) },
+            { typeof(RepositoryItemSpinEdit), typeof(SpinEdit) },
+            { typeof(RepositoryItemDateEdit), typeof(DateEdit) },
+            { typeof(RepositoryItemHyperLinkEdit), typeof(HyperLinkEdit) },
+            { typeof(RepositoryItemComboBox), typeof(ComboBoxEdit) },
+            { typeof(RepositoryItemLookUpEdit), typeof(LookUpEdit) },
+            { typeof(RepositoryItemCheckEdit), typeof(CheckEdit) },
+            { typeof(RepositoryItemRadioGroup), typeof(RadioGroup) },
+            { typeof(RepositoryItemPictureEdit), typeof(PictureEdit) },
+        };
+
+        [ThreadStatic]
+        private static RepositoryItem givenProperties;
+
         private readonly RepositoryItem properties;
         private readonly Control innerControl;
         private object editValue;
@@ -46,7 +66,8 @@ namespace DevExpress.XtraEditors
 
         protected BaseEdit()
         {
-            this.properties = this.CreateRepositoryItem();
+            this.properties = givenProperties ?? this.CreateRepositoryItem();
+            givenProperties = null;
             this.properties.OwnerEdit = this;
             this.properties.PropertiesChanged += (s, e) => this.OnPropertiesChanged();
             this.innerControl = this.CreateInnerControl();
@@ -101,6 +122,32 @@ namespace DevExpress.XtraEditors
         protected bool IsUpdating
         {
             get { return this.updating > 0; }
+        }
+
+        /// <summary>Creates the editor that <paramref name="item"/> describes, using <paramref name="item"/> as its settings.</summary>
+        internal static BaseEdit CreateEditor(RepositoryItem item)
+        {
+            Type type = item.GetType();
+            while (!EditorTypes.ContainsKey(type))
+            {
+                type = type.BaseType;
+                if (type == typeof(RepositoryItem))
+                {
+                    type = typeof(RepositoryItemTextEdit);
+                    item = new RepositoryItemTextEdit();
+                }
+            }
+            givenProperties = item;
+            try
+            {
+                BaseEdit editor = (BaseEdit)Activator.CreateInstance(EditorTypes[type]);
+                editor.OnPropertiesChanged();
+                return editor;
+            }
+            finally
+            {
+                givenProperties = null;
+            }
         }
 
         protected abstract RepositoryItem CreateRepositoryItem();
@@ -171,6 +218,26 @@ namespace DevExpress.XtraEditors
         {
             base.OnGotFocus(e);
             this.innerControl.Focus();
+        }
+
+        /// <summary>Writes the value of the editor that has the focus in <paramref name="form"/> to its data source, as leaving it would.</summary>
+        internal static void WriteFocusedEditor(Control form)
+        {
+            ContainerControl container = form as ContainerControl;
+            Control active = container == null ? null : container.ActiveControl;
+            while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+            {
+                active = ((ContainerControl)active).ActiveControl;
+            }
+            for (Control control = active; control != null; control = control.Parent)
+            {
+                BaseEdit edit = control as BaseEdit;
+                if (edit != null)
+                {
+                    edit.WriteBindings();
+                    return;
+                }
+            }
         }
 
         /// <summary>Writes the value to the sources of the bindings that update on validation, when the user leaves the editor.</summary>
