@@ -15,8 +15,6 @@ namespace DevExpress.Utils
 
         public Color ForeColor { get; set; }
 
-        public Color BorderColor { get; set; }
-
         public Font Font { get; set; }
 
         public Image Image { get; set; }
@@ -42,10 +40,6 @@ namespace DevExpress.Utils
     {
         public bool UseBackColor { get; set; }
 
-        public bool UseForeColor { get; set; }
-
-        public bool UseBorderColor { get; set; }
-
         public bool UseFont { get; set; }
 
         public bool UseImage { get; set; }
@@ -58,8 +52,6 @@ namespace DevExpress.Utils
     {
         public HorzAlignment HAlignment { get; set; }
 
-        public VertAlignment VAlignment { get; set; }
-
         public WordWrap WordWrap { get; set; }
     }
 
@@ -69,14 +61,6 @@ namespace DevExpress.Utils
         Near,
         Center,
         Far
-    }
-
-    public enum VertAlignment
-    {
-        Default,
-        Top,
-        Center,
-        Bottom
     }
 
     public enum WordWrap

@@ -16,9 +16,31 @@ namespace DevExpress.Utils
     /// <summary>A format type and format string, applied to values shown by editors and grid cells.</summary>
     public class FormatInfo
     {
-        public FormatType FormatType { get; set; }
+        private FormatType formatType;
+        private string formatString = string.Empty;
 
-        public string FormatString { get; set; } = string.Empty;
+        public FormatType FormatType
+        {
+            get { return this.formatType; }
+            set
+            {
+                this.formatType = value;
+                this.OnChanged();
+            }
+        }
+
+        public string FormatString
+        {
+            get { return this.formatString; }
+            set
+            {
+                this.formatString = value ?? string.Empty;
+                this.OnChanged();
+            }
+        }
+
+        /// <summary>Raised when the format changes, so that the editor shows its value again.</summary>
+        internal event EventHandler Changed;
 
         /// <summary>Returns the text of <paramref name="value"/> formatted as set.</summary>
         public string GetDisplayText(object value)
@@ -45,6 +67,14 @@ namespace DevExpress.Utils
             catch (FormatException)
             {
                 return Convert.ToString(value, CultureInfo.CurrentCulture);
+            }
+        }
+
+        private void OnChanged()
+        {
+            if (this.Changed != null)
+            {
+                this.Changed(this, EventArgs.Empty);
             }
         }
     }

@@ -11,6 +11,8 @@ namespace DevExpress.XtraEditors
     /// <summary>A combo box editor on a <see cref="ComboBox"/>; the value is the picked item or the typed text.</summary>
     public class ComboBoxEdit : PopupBaseEdit
     {
+        private int lastIndex = -1;
+
         public new RepositoryItemComboBox Properties
         {
             get { return (RepositoryItemComboBox)base.Properties; }
@@ -22,19 +24,15 @@ namespace DevExpress.XtraEditors
             set { this.EditValue = value >= 0 && value < this.Properties.Items.Count ? this.Properties.Items[value] : null; }
         }
 
+        /// <summary>The picked item, or the typed text.</summary>
         public object SelectedItem
         {
-            get { return this.SelectedIndex >= 0 ? this.EditValue : null; }
+            get { return this.EditValue; }
             set { this.EditValue = value; }
         }
 
+        /// <summary>Raised when the value moves to another item of the list (or off the list).</summary>
         public event EventHandler SelectedIndexChanged;
-
-        /// <summary>Opens the list.</summary>
-        public void ShowPopup()
-        {
-            ((ComboBox)this.InnerControl).DroppedDown = true;
-        }
 
         protected override RepositoryItem CreateRepositoryItem()
         {
@@ -90,9 +88,14 @@ namespace DevExpress.XtraEditors
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
-            if (this.SelectedIndexChanged != null)
+            int index = this.SelectedIndex;
+            if (index != this.lastIndex)
             {
-                this.SelectedIndexChanged(this, EventArgs.Empty);
+                this.lastIndex = index;
+                if (this.SelectedIndexChanged != null)
+                {
+                    this.SelectedIndexChanged(this, EventArgs.Empty);
+                }
             }
         }
     }
@@ -106,12 +109,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemLookUpEdit Properties
         {
             get { return (RepositoryItemLookUpEdit)base.Properties; }
-        }
-
-        /// <summary>The row whose value is the editor's value.</summary>
-        public object GetSelectedDataRow()
-        {
-            return this.Properties.GetRowByValue(this.EditValue);
         }
 
         /// <summary>Opens the list with the data source's current rows.</summary>

@@ -66,9 +66,4 @@ namespace DevExpress.XtraEditors
     public class GroupControl : GroupBox
     {
     }
-
-    /// <summary>A plain panel.</summary>
-    public class PanelControl : Panel
-    {
-    }
 }

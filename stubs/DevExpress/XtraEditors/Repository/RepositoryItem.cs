@@ -17,6 +17,12 @@ namespace DevExpress.XtraEditors.Repository
         private bool readOnly;
         private string nullText = string.Empty;
 
+        public RepositoryItem()
+        {
+            this.displayFormat.Changed += (s, e) => this.OnPropertiesChanged();
+            this.editFormat.Changed += (s, e) => this.OnPropertiesChanged();
+        }
+
         public string Name { get; set; }
 
         public bool ReadOnly

@@ -123,7 +123,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ValidateOnEnterKey { get; set; }
 
         /// <summary>The rows of the data source.</summary>
-        public IList GetRows()
+        internal IList GetRows()
         {
             if (this.dataSource == null)
             {
@@ -133,13 +133,13 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         /// <summary>The value of <paramref name="row"/>: its value member, or the row itself for "This" or no member.</summary>
-        public object GetRowValue(object row)
+        internal object GetRowValue(object row)
         {
             return GetMemberValue(row, this.valueMember);
         }
 
         /// <summary>The row whose value is <paramref name="editValue"/>, or null.</summary>
-        public object GetRowByValue(object editValue)
+        internal object GetRowByValue(object editValue)
         {
             if (editValue == null || editValue is DBNull)
             {
