@@ -75,6 +75,8 @@ namespace DevExpress.XtraEditors
             this.Controls.Add(this.innerControl);
             this.HookInnerEvents(this.innerControl);
             this.Size = new Size(100, 20);
+            this.SetStyle(ControlStyles.Selectable, false);
+            this.TabStop = false;
         }
 
         /// <summary>The value the editor holds; setting it shows it and raises <see cref="EditValueChanged"/>.</summary>
@@ -214,10 +216,26 @@ namespace DevExpress.XtraEditors
             inner.Leave += (s, e) => this.WriteBindings();
         }
 
+        /// <summary>Focus goes to the inner control where it can take it; the editor itself is then no tab stop.</summary>
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
-            this.innerControl.Focus();
+            if (this.innerControl.CanSelect)
+            {
+                this.innerControl.Focus();
+            }
+        }
+
+        protected override void Select(bool directed, bool forward)
+        {
+            if (this.innerControl.CanSelect)
+            {
+                this.innerControl.Select();
+            }
+            else
+            {
+                base.Select(directed, forward);
+            }
         }
 
         /// <summary>Writes the value of the editor that has the focus in <paramref name="form"/> to its data source, as leaving it would.</summary>

@@ -81,11 +81,6 @@ namespace DevExpress.XtraEditors
             base.OnEditValueChanged();
         }
 
-        protected override void OnGotFocus(EventArgs e)
-        {
-            this.InvokeGotFocus(this, e);
-        }
-
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
