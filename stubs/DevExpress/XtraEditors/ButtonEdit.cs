@@ -10,6 +10,7 @@ namespace DevExpress.XtraEditors
     public class ButtonEdit : TextEdit
     {
         private readonly Panel buttonPanel = new Panel();
+        private readonly ToolTip buttonToolTip = new ToolTip();
 
         public ButtonEdit()
         {
@@ -49,6 +50,15 @@ namespace DevExpress.XtraEditors
             return new RepositoryItemButtonEdit();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                this.buttonToolTip.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>Whether <paramref name="button"/> is shown as a button (popup editors open their list themselves).</summary>
         protected virtual bool ShowsButton(EditorButton button)
         {
@@ -86,9 +96,10 @@ namespace DevExpress.XtraEditors
                     continue;
                 }
                 EditorButton current = editorButton;
+                string text = current.DisplayText;
                 Button button = new Button
                 {
-                    Text = current.Image == null ? current.DisplayText : string.Empty,
+                    Text = current.Image != null ? string.Empty : text.Length > 0 ? text : "*",
                     Image = current.Image,
                     Enabled = current.Enabled,
                     Dock = current.IsLeft ? DockStyle.Left : DockStyle.Right,
@@ -99,6 +110,7 @@ namespace DevExpress.XtraEditors
                 };
                 button.Font = new Font(this.Font.FontFamily, 7f);
                 button.Click += (s, e) => this.PerformClick(current);
+                this.buttonToolTip.SetToolTip(button, current.ToolTip);
                 this.buttonPanel.Controls.Add(button);
                 width += button.Width;
             }
