@@ -26,6 +26,7 @@ namespace DevExpress.XtraLayout
         private readonly LayoutControlOptionsView optionsView = new LayoutControlOptionsView();
         private readonly List<Decoration> decorations = new List<Decoration>();
         private LayoutControlGroup root;
+        private Control observedParent;
         private Font boldFont;
         private int updateCount;
         private bool initializing;
@@ -116,6 +117,29 @@ namespace DevExpress.XtraLayout
                 handler(this, EventArgs.Empty);
         }
 
+        /// <summary>The size a parent that sizes itself to its content gives the layout: the root group's minimum.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return root == null ? base.GetPreferredSize(proposedSize) : root.MinSize + Padding.Size;
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (observedParent != null)
+                observedParent.Resize -= ParentResized;
+            observedParent = Parent;
+            if (observedParent != null)
+                observedParent.Resize += ParentResized;
+        }
+
+        /// <summary>Mono leaves a filling child at its old size when its parent sizes itself to its content.</summary>
+        private void ParentResized(object sender, EventArgs e)
+        {
+            if (Dock == DockStyle.Fill && Parent != null && Parent.AutoSize)
+                Bounds = Parent.DisplayRectangle;
+        }
+
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
@@ -167,22 +191,24 @@ namespace DevExpress.XtraLayout
             var hidden = items.Where(i => !i.IsShown).Select(i => LayoutFit.SpanOf(i, false)).ToList();
             var xAxis = LayoutFit.Axis.Build(shown.Select(i => LayoutFit.SpanOf(i, true)).ToList(), new List<LayoutFit.Span>(), content.Width);
             var yAxis = LayoutFit.Axis.Build(shown.Select(i => LayoutFit.SpanOf(i, false)).ToList(), hidden, content.Height);
+            var captionWidth = shown.OfType<LayoutControlItem>().Where(i => i.TextVisible && !i.CaptionOnTop && i.Text.Length > 0)
+                                    .Select(i => TextRenderer.MeasureText(i.Text, Font).Width).DefaultIfEmpty(0).Max();
             foreach (var item in shown)
             {
                 var left = xAxis.Map(item.Location.X);
                 var top = yAxis.Map(item.Location.Y);
                 var bounds = new Rectangle(content.X + left, content.Y + top,
                                            xAxis.Map(item.Location.X + item.Size.Width) - left, yAxis.Map(item.Location.Y + item.Size.Height) - top);
-                PlaceItem(item, bounds, placed);
+                PlaceItem(item, bounds, captionWidth, placed);
             }
         }
 
-        private void PlaceItem(BaseLayoutItem item, Rectangle bounds, HashSet<Control> placed)
+        private void PlaceItem(BaseLayoutItem item, Rectangle bounds, int captionWidth, HashSet<Control> placed)
         {
             var controlItem = item as LayoutControlItem;
             if (controlItem != null)
             {
-                PlaceControl(controlItem, bounds, placed);
+                PlaceControl(controlItem, bounds, captionWidth, placed);
                 return;
             }
             var group = item as LayoutControlGroup;
@@ -237,7 +263,8 @@ namespace DevExpress.XtraLayout
                                                  Math.Max(0, pageBounds.Width - inset.Horizontal), Math.Max(0, pageBounds.Height - inset.Vertical)), placed);
         }
 
-        private void PlaceControl(LayoutControlItem item, Rectangle bounds, HashSet<Control> placed)
+        /// <summary>Places a control and its caption; side captions of a group share one width, wide enough for all.</summary>
+        private void PlaceControl(LayoutControlItem item, Rectangle bounds, int captionWidth, HashSet<Control> placed)
         {
             var control = item.Control;
             if (control == null)
@@ -251,7 +278,7 @@ namespace DevExpress.XtraLayout
             {
                 var measured = TextRenderer.MeasureText(item.Text, Font);
                 var distance = item.TextToControlDistance;
-                var width = item.TextSize.Width > 0 ? item.TextSize.Width : measured.Width;
+                var width = item.TextSize.Width > 0 ? Math.Max(item.TextSize.Width, captionWidth) : measured.Width;
                 var height = Math.Max(item.TextSize.Height, measured.Height);
                 Rectangle caption;
                 switch (item.TextLocation)
