@@ -309,9 +309,7 @@ namespace DevExpress.XtraGrid
                 if (view != null && !detailPanel.Visible)
                     detailPanel.Height = Math.Max(60, Height * 2 / 5);
                 detailPanel.Visible = splitter.Visible = view != null;
-                var gridView = view == null ? null : view.ParentView as GridView;
-                detailLabel.Text = gridView == null || view.SourceRowHandle < 0 ? string.Empty
-                                   : gridView.Relations.Count > 0 ? gridView.Relations[Math.Max(0, gridView.GetDetailViews(view.SourceRowHandle).IndexOf(view))].RelationName : string.Empty;
+                detailLabel.Text = view == null || view.Level == null ? string.Empty : view.Level.RelationName;
                 detail.Render();
             }
         }

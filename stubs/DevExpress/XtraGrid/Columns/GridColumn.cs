@@ -143,13 +143,11 @@ namespace DevExpress.XtraGrid.Columns
             return ColumnEdit != null ? ColumnEdit.GetDisplayText(value) : DisplayFormat.GetDisplayText(value);
         }
 
-        /// <summary>A copy for a detail view cloned from a pattern view.</summary>
+        /// <summary>A copy for a detail view cloned from a pattern view; format, options and summaries are shared.</summary>
         internal virtual GridColumn CloneColumn()
         {
             var copy = (GridColumn)MemberwiseClone();
             copy.View = null;
-            copy.displayFormat.FormatType = displayFormat.FormatType;
-            copy.displayFormat.FormatString = displayFormat.FormatString;
             return copy;
         }
 

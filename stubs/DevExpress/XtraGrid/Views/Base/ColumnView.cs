@@ -232,6 +232,9 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The rows of a detail view: the master row's relation.</summary>
         internal IList DetailSource { get; set; }
 
+        /// <summary>The level node whose relations this view's rows open; set for detail views.</summary>
+        internal GridLevelNode Level { get; set; }
+
         private IList GetSourceList()
         {
             if (IsDetailView)

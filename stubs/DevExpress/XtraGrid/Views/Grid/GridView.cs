@@ -251,9 +251,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         #region Master-detail
 
-        /// <summary>The level node whose relations this view's rows open; set for detail views.</summary>
-        internal GridLevelNode Level { get; set; }
-
         internal IList<GridLevelNode> Relations
         {
             get
@@ -313,9 +310,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             view.ParentView = this;
             view.SourceRowHandle = rowHandle;
             view.DetailSource = list;
-            var gridView = view as GridView;
-            if (gridView != null)
-                gridView.Level = node;
+            view.Level = node;
             view.GridControl = GridControl;
             details.Add(new DetailEntry { Row = row, RelationIndex = relationIndex, View = view });
             OnDetailsChanged();
