@@ -173,7 +173,7 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>A link of a bar item on a bar or page group.</summary>
+    /// <summary>A link of a bar item on a bar or page group; <see cref="BeginGroup"/> puts a separator before it.</summary>
     public class BarItemLink
     {
         public BarItemLink(BarItem item)
@@ -182,6 +182,24 @@ namespace DevExpress.XtraBars
         }
 
         public BarItem Item { get; private set; }
+
+        public bool BeginGroup { get; set; }
+    }
+
+    /// <summary>The item links of a page group.</summary>
+    public class BarItemLinkCollection : NotifyingCollection<BarItemLink>
+    {
+        public BarItemLink Add(BarItem item)
+        {
+            return this.Add(item, false);
+        }
+
+        public BarItemLink Add(BarItem item, bool beginGroup)
+        {
+            BarItemLink link = new BarItemLink(item) { BeginGroup = beginGroup };
+            this.Add(link);
+            return link;
+        }
     }
 
     /// <summary>A button of a bar or ribbon.</summary>

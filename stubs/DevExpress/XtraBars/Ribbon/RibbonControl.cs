@@ -35,7 +35,7 @@ namespace DevExpress.XtraBars.Ribbon
     /// <summary>A group of items on a ribbon page.</summary>
     public class RibbonPageGroup : Component
     {
-        private readonly NotifyingCollection<BarItem> itemLinks = new NotifyingCollection<BarItem>();
+        private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
 
         public string Name { get; set; }
 
@@ -47,7 +47,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         public bool ShowCaptionButton { get; set; }
 
-        public NotifyingCollection<BarItem> ItemLinks
+        public BarItemLinkCollection ItemLinks
         {
             get { return this.itemLinks; }
         }
@@ -123,8 +123,13 @@ namespace DevExpress.XtraBars.Ribbon
                     base.Items.Add(new ToolStripSeparator());
                 }
                 base.Items.Add(new ToolStripLabel(group.Text) { Font = new Font(this.Font, FontStyle.Bold) });
-                foreach (BarItem item in group.ItemLinks)
+                foreach (BarItemLink link in group.ItemLinks)
                 {
+                    if (link.BeginGroup)
+                    {
+                        base.Items.Add(new ToolStripSeparator());
+                    }
+                    BarItem item = link.Item;
                     item.Images = this.Images;
                     item.ClearShown();
                     base.Items.AddRange(item.CreateToolStripItems().ToArray());

@@ -2,6 +2,7 @@
 namespace DevExpress.XtraEditors.Controls
 {
     using System;
+    using DevExpress.Data;
     using DevExpress.Utils;
     using DevExpress.XtraEditors.Repository;
 
@@ -81,6 +82,12 @@ namespace DevExpress.XtraEditors.Controls
             this.Alignment = alignment;
         }
 
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment, ColumnSortOrder sortOrder)
+            : this(fieldName, caption, width, formatType, formatString, visible, alignment)
+        {
+            this.SortOrder = sortOrder;
+        }
+
         public string FieldName { get; set; }
 
         public string Caption { get; set; }
@@ -94,6 +101,8 @@ namespace DevExpress.XtraEditors.Controls
         public bool Visible { get; set; }
 
         public HorzAlignment Alignment { get; set; }
+
+        public ColumnSortOrder SortOrder { get; set; }
     }
 
     /// <summary>The columns of a lookup editor's list.</summary>
