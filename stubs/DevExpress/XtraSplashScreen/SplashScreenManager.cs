@@ -1,78 +1,118 @@
 // Stand-in for DevExpress (XtraSplashScreen), which is not available here.
 namespace DevExpress.XtraSplashScreen
 {
+    using System;
     using System.Drawing;
     using System.Windows.Forms;
+    using DevExpress.XtraEditors;
+
+    /// <summary>A small window with a caption and a description, shown while the program works.</summary>
+    public class WaitForm : XtraForm
+    {
+        private readonly Label captionLabel = new Label { Dock = DockStyle.Top, Height = 28, Font = new Font(Control.DefaultFont, FontStyle.Bold), TextAlign = ContentAlignment.MiddleLeft };
+        private readonly Label descriptionLabel = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.TopLeft };
+
+        public WaitForm()
+        {
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
+            this.ControlBox = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.TopMost = true;
+            this.Size = new Size(320, 100);
+            this.Padding = new Padding(12, 8, 12, 8);
+            this.Controls.Add(this.descriptionLabel);
+            this.Controls.Add(this.captionLabel);
+            this.captionLabel.Text = "Please Wait";
+            this.descriptionLabel.Text = "Loading ...";
+        }
+
+        public virtual void SetCaption(string caption)
+        {
+            this.captionLabel.Text = caption;
+        }
+
+        public virtual void SetDescription(string description)
+        {
+            this.descriptionLabel.Text = description;
+        }
+    }
 
     /// <summary>
-    /// Shows a small wait form over its parent while long work runs on the UI thread; the
-    /// caption and description can change while it is up.
+    /// Shows a wait form over its parent form while the program works on the same thread; the texts set are drawn at
+    /// once.
     /// </summary>
-    public class SplashScreenManager
+    public class SplashScreenManager : IDisposable
     {
         private readonly Form parentForm;
-        private Form waitForm;
-        private Label captionLabel;
-        private Label descriptionLabel;
+        private readonly Type waitFormType;
+        private WaitForm waitForm;
 
-        public SplashScreenManager(Form parentForm)
+        public SplashScreenManager(Form parentForm, Type waitFormType, bool useFadeIn, bool useFadeOut)
         {
             this.parentForm = parentForm;
+            this.waitFormType = waitFormType ?? typeof(WaitForm);
         }
 
         public bool IsSplashFormVisible
         {
-            get { return waitForm != null && waitForm.Visible; }
+            get { return this.waitForm != null && !this.waitForm.IsDisposed && this.waitForm.Visible; }
         }
 
         public void ShowWaitForm()
         {
-            if (IsSplashFormVisible)
-                return;
-            captionLabel = new Label { Dock = DockStyle.Top, Height = 24, Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold), Text = "Please Wait" };
-            descriptionLabel = new Label { Dock = DockStyle.Fill, Text = "Loading ..." };
-            waitForm = new Form
+            if (this.IsSplashFormVisible)
             {
-                FormBorderStyle = FormBorderStyle.FixedSingle,
-                ControlBox = false,
-                ShowInTaskbar = false,
-                StartPosition = parentForm != null && parentForm.Visible ? FormStartPosition.CenterParent : FormStartPosition.CenterScreen,
-                Size = new Size(320, 90),
-                TopMost = true,
-                Padding = new Padding(8)
-            };
-            waitForm.Controls.Add(descriptionLabel);
-            waitForm.Controls.Add(captionLabel);
-            if (parentForm != null && parentForm.Visible)
-                waitForm.Show(parentForm);
+                return;
+            }
+            this.waitForm = (WaitForm)Activator.CreateInstance(this.waitFormType);
+            if (this.parentForm != null && this.parentForm.Visible)
+            {
+                this.waitForm.StartPosition = FormStartPosition.Manual;
+                this.waitForm.Location = new Point(
+                    this.parentForm.Left + ((this.parentForm.Width - this.waitForm.Width) / 2),
+                    this.parentForm.Top + ((this.parentForm.Height - this.waitForm.Height) / 2));
+                this.waitForm.Show(this.parentForm);
+            }
             else
-                waitForm.Show();
-            waitForm.Refresh();
+            {
+                this.waitForm.StartPosition = FormStartPosition.CenterScreen;
+                this.waitForm.Show();
+            }
+            this.waitForm.Update();
         }
 
         public void CloseWaitForm()
         {
-            if (waitForm == null)
-                return;
-            waitForm.Close();
-            waitForm.Dispose();
-            waitForm = null;
+            if (this.waitForm != null)
+            {
+                this.waitForm.Close();
+                this.waitForm.Dispose();
+                this.waitForm = null;
+            }
         }
 
         public void SetWaitFormCaption(string caption)
         {
-            if (captionLabel == null)
-                return;
-            captionLabel.Text = caption;
-            waitForm.Refresh();
+            if (this.IsSplashFormVisible)
+            {
+                this.waitForm.SetCaption(caption);
+                this.waitForm.Update();
+            }
         }
 
         public void SetWaitFormDescription(string description)
         {
-            if (descriptionLabel == null)
-                return;
-            descriptionLabel.Text = description;
-            waitForm.Refresh();
+            if (this.IsSplashFormVisible)
+            {
+                this.waitForm.SetDescription(description);
+                this.waitForm.Update();
+            }
+        }
+
+        public void Dispose()
+        {
+            this.CloseWaitForm();
         }
     }
 }
