@@ -32,7 +32,7 @@ namespace Sfb.App.CustomerService
         public MainForm()
         {
             InitializeComponent();
-            SplashScreenManager = new SplashScreenManager(this);
+            SplashScreenManager = new SplashScreenManager(this, typeof(WaitForm), true, true);
             documentTabControl.SelectedIndexChanged += (s, e) => SetActiveContainer(SelectedTabControl());
             UpdateCommands();
         }
