@@ -1,5 +1,7 @@
 namespace CustomerServiceApp.Interfaces
 {
+    using DevExpress.Data.Filtering;
+
     using Sfb.Shared.Forms.Interfaces;
 
     /// <summary>A screen whose data can be edited and saved.</summary>
@@ -10,11 +12,23 @@ namespace CustomerServiceApp.Interfaces
 
         /// <summary>Stores the edited data; <paramref name="overwrite"/> replaces what another user stored meanwhile.</summary>
         void Save(bool overwrite);
+
+        bool CanEdit { get; }
+
+        bool CanSave { get; }
     }
 
     /// <summary>A screen whose data can be read again.</summary>
     public interface IDataRefreshableContainer
     {
         void RefreshData(bool preserveChangedData = false);
+    }
+
+    /// <summary>A screen that shows the objects its criteria select from its data source.</summary>
+    public interface IFilterableContainer
+    {
+        CriteriaOperator Criteria { get; set; }
+
+        object DetailsDataSource { get; set; }
     }
 }

@@ -214,8 +214,9 @@ namespace Sfb.App.CustomerService
         /// <summary>Enables each command that the active screen offers.</summary>
         private void UpdateCommands()
         {
-            editToolStripButton.Enabled = activeContainer is IDataEditableContainer;
-            saveToolStripButton.Enabled = activeContainer is IDataEditableContainer;
+            var editable = activeContainer as IDataEditableContainer;
+            editToolStripButton.Enabled = editable != null && editable.CanEdit;
+            saveToolStripButton.Enabled = editable != null && editable.CanSave;
             refreshToolStripButton.Enabled = activeContainer is IDataRefreshableContainer;
             closeToolStripButton.Enabled = documentTabControl.SelectedTab != null;
         }
