@@ -115,6 +115,7 @@ namespace DevExpress.Xpo
             type = Nullable.GetUnderlyingType(type) ?? type;
             return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime)
                    || type == typeof(TimeSpan) || type == typeof(Guid) || type == typeof(byte[]) || typeof(Image).IsAssignableFrom(type)
+                   || typeof(Stream).IsAssignableFrom(type)
                    || typeof(XPObject).IsAssignableFrom(type);
         }
 
@@ -173,6 +174,18 @@ namespace DevExpress.Xpo
                     return Convert.ToBase64String(stream.ToArray());
                 }
             }
+            var data = value as Stream;
+            if (data != null)
+            {
+                var position = data.Position;
+                using (var copy = new MemoryStream())
+                {
+                    data.Position = 0;
+                    data.CopyTo(copy);
+                    data.Position = position;
+                    return Convert.ToBase64String(copy.ToArray());
+                }
+            }
             var bytes = value as byte[];
             if (bytes != null)
                 return Convert.ToBase64String(bytes);
@@ -193,6 +206,8 @@ namespace DevExpress.Xpo
                 return Image.FromStream(new MemoryStream(Convert.FromBase64String(text)));
             if (type == typeof(byte[]))
                 return Convert.FromBase64String(text);
+            if (typeof(Stream).IsAssignableFrom(type))
+                return new MemoryStream(Convert.FromBase64String(text));
             if (type == typeof(string))
                 return text;
             if (type.IsEnum)

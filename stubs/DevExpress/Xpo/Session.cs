@@ -15,7 +15,7 @@ namespace DevExpress.Xpo
     /// Holds its own instances of the stored objects (one per key) and the changes made to them
     /// until they are committed. Objects of one session are never those of another.
     /// </summary>
-    public class Session : Component
+    public class Session : Component, ISupportInitialize
     {
         private readonly IDataLayer dataLayer;
         private readonly Dictionary<Tuple<string, int>, XPObject> identityMap = new Dictionary<Tuple<string, int>, XPObject>();
@@ -43,7 +43,7 @@ namespace DevExpress.Xpo
 
         public bool TrackPropertiesModifications { get; set; }
 
-        public bool IsObjectModifiedOnNonPersistentPropertyChange { get; set; }
+        public bool? IsObjectModifiedOnNonPersistentPropertyChange { get; set; }
 
         /// <summary>Counts the changes of references and links, so association lists know when to rebuild.</summary>
         internal int AssociationStamp { get; private set; }
@@ -104,6 +104,12 @@ namespace DevExpress.Xpo
         /// </summary>
         internal List<XPObject> GetObjects(Type type, CriteriaOperator criteria)
         {
+            return GetObjects(type, criteria, true);
+        }
+
+        /// <summary>As <see cref="GetObjects(Type, CriteriaOperator)"/>; without the new ones unless asked for.</summary>
+        internal List<XPObject> GetObjects(Type type, CriteriaOperator criteria, bool withNewObjects)
+        {
             var result = new List<XPObject>();
             var info = ClassInfo.Get(type);
             lock (Store)
@@ -125,7 +131,8 @@ namespace DevExpress.Xpo
                     }
                 }
             }
-            result.AddRange(newObjects.Where(type.IsInstanceOfType));
+            if (withNewObjects)
+                result.AddRange(newObjects.Where(type.IsInstanceOfType));
             var evaluator = new ExpressionEvaluator(criteria);
             return result.Where(evaluator.Fit).ToList();
         }
@@ -170,6 +177,13 @@ namespace DevExpress.Xpo
         {
             newObjects.Add(instance);
             AssociationStamp++;
+        }
+
+        /// <summary>Takes an object of no session in as a new object of this one.</summary>
+        internal void Adopt(XPObject instance)
+        {
+            instance.Session = this;
+            RegisterNew(instance);
         }
 
         internal void RegisterChange(XPObject instance, bool referenceChanged)
@@ -345,6 +359,14 @@ namespace DevExpress.Xpo
                 linkChanges.Clear();
                 AssociationStamp++;
             }
+        }
+
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
         }
 
         /// <summary>A many-to-many link added or removed in this session; A and B are the ends in stored order.</summary>

@@ -16,10 +16,11 @@ namespace DevExpress.Xpo
     /// association of an owner object, which follow that association's changes in the session.
     /// <see cref="Filter"/> narrows what the list shows without loading again.
     /// </summary>
-    public abstract class XPBaseCollection : Component, IList, ITypedList
+    public abstract class XPBaseCollection : Component, IList, ITypedList, ISupportInitialize
     {
         private readonly XPObject owner;
         private readonly string propertyName;
+        private readonly XPBaseCollection original;
         private List<XPObject> objects;
         private int loadedStamp;
         private Session session;
@@ -39,6 +40,13 @@ namespace DevExpress.Xpo
             this.owner = owner;
             this.propertyName = propertyName;
             session = owner.Session;
+        }
+
+        /// <summary>A list of the objects another collection holds, with its own filter.</summary>
+        protected XPBaseCollection(XPBaseCollection originalCollection) : this()
+        {
+            original = originalCollection;
+            session = originalCollection.Session;
         }
 
         public Session Session
@@ -85,6 +93,9 @@ namespace DevExpress.Xpo
 
         public bool DeleteObjectOnRemove { get; set; }
 
+        /// <summary>Lists only what the store holds, without the session's new objects, as the server-mode sources do.</summary>
+        internal bool CommittedOnly { get; set; }
+
         public string DisplayableProperties { get; set; }
 
         private AssociationInfo Association
@@ -109,6 +120,8 @@ namespace DevExpress.Xpo
         {
             if (owner != null)
             {
+                if (owner.Session == null)
+                    return new List<XPObject>();
                 if (objects == null || loadedStamp != owner.Session.AssociationStamp)
                 {
                     objects = LoadAssociation();
@@ -116,11 +129,16 @@ namespace DevExpress.Xpo
                     version++;
                 }
             }
+            else if (objects == null && original != null)
+            {
+                objects = original.Objects().ToList();
+                version++;
+            }
             else if (objects == null)
             {
                 if (!LoadingEnabled || session == null || ObjectType == null)
                     return new List<XPObject>();
-                objects = session.GetObjects(ObjectType, criteria);
+                objects = session.GetObjects(ObjectType, criteria, !CommittedOnly);
                 version++;
             }
             return objects;
@@ -295,6 +313,14 @@ namespace DevExpress.Xpo
             ((ICollection)View()).CopyTo(array, index);
         }
 
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+
         PropertyDescriptorCollection ITypedList.GetItemProperties(PropertyDescriptor[] listAccessors)
         {
             return ObjectType == null ? new PropertyDescriptorCollection(null) : TypeDescriptor.GetProperties(ObjectType);
@@ -321,6 +347,18 @@ namespace DevExpress.Xpo
     public class XPCollection<T> : XPBaseCollection, IEnumerable<T> where T : XPObject
     {
         internal XPCollection(XPObject owner, string propertyName) : base(owner, propertyName)
+        {
+        }
+
+        /// <summary>The objects of <typeparamref name="T"/> in the session that fit the criteria.</summary>
+        public XPCollection(Session session, CriteriaOperator criteria)
+        {
+            Session = session;
+            Criteria = criteria;
+        }
+
+        /// <summary>The objects another collection holds; <see cref="XPBaseCollection.Filter"/> narrows them here only.</summary>
+        public XPCollection(XPBaseCollection originalCollection) : base(originalCollection)
         {
         }
 

@@ -13,6 +13,15 @@ namespace DevExpress.Xpo
     public abstract class XPObject : INotifyPropertyChanged
     {
         private readonly Dictionary<string, XPBaseCollection> collections = new Dictionary<string, XPBaseCollection>();
+        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+
+        /// <summary>
+        /// An object of no session: its members can be set and read, and it joins the session of
+        /// the first persistent object that takes it as a reference.
+        /// </summary>
+        protected XPObject() : this(null)
+        {
+        }
 
         protected XPObject(Session session)
         {
@@ -28,9 +37,16 @@ namespace DevExpress.Xpo
         public event PropertyChangedEventHandler PropertyChanged;
 
         [Browsable(false)]
-        public Session Session { get; private set; }
+        public Session Session { get; internal set; }
 
         public int Oid { get; internal set; }
+
+        /// <summary>The object itself, for criteria and lookup value members.</summary>
+        [Browsable(false)]
+        public XPObject This
+        {
+            get { return this; }
+        }
 
         /// <summary>True while the session fills the object from the store.</summary>
         [Browsable(false)]
@@ -71,13 +87,41 @@ namespace DevExpress.Xpo
                 return false;
             var oldValue = propertyValueHolder;
             propertyValueHolder = newValue;
-            if (!IsLoading)
-            {
-                if (Session != null)
-                    Session.RegisterChange(this, oldValue is XPObject || newValue is XPObject);
-                OnChanged(propertyName, oldValue, newValue);
-            }
+            Changed(propertyName, oldValue, newValue);
             return true;
+        }
+
+        /// <summary>Sets a member kept by the object itself; see <see cref="GetPropertyValue{T}"/>.</summary>
+        protected bool SetPropertyValue<T>(string propertyName, T newValue)
+        {
+            object oldValue;
+            values.TryGetValue(propertyName, out oldValue);
+            if (oldValue is T && EqualityComparer<T>.Default.Equals((T)oldValue, newValue) || oldValue == null && newValue == null)
+                return false;
+            values[propertyName] = newValue;
+            Changed(propertyName, oldValue, newValue);
+            return true;
+        }
+
+        /// <summary>Reads a member kept by the object itself; one never set gives the type's default.</summary>
+        protected T GetPropertyValue<T>(string propertyName)
+        {
+            object value;
+            return values.TryGetValue(propertyName, out value) && value is T ? (T)value : default(T);
+        }
+
+        private void Changed(string propertyName, object oldValue, object newValue)
+        {
+            if (IsLoading)
+                return;
+            if (Session != null)
+            {
+                var reference = newValue as XPObject;
+                if (reference != null && reference.Session == null)
+                    Session.Adopt(reference);
+                Session.RegisterChange(this, oldValue is XPObject || newValue is XPObject);
+            }
+            OnChanged(propertyName, oldValue, newValue);
         }
 
         /// <summary>The collection of an association property, created on first use.</summary>

@@ -22,6 +22,11 @@ namespace Sfb.Persistence.Base
         private Customer lastModifiedBy;
         private string remarks;
 
+        /// <summary>An object of no session yet; see <see cref="XPObject"/>.</summary>
+        protected BasePersistentObject()
+        {
+        }
+
         protected BasePersistentObject(Session session) : base(session)
         {
         }
@@ -82,16 +87,30 @@ namespace Sfb.Persistence.Base
             get { return !string.IsNullOrEmpty(Remarks); }
         }
 
+        /// <summary>Who created the object, and when.</summary>
+        public string CreatedByUserAtDate
+        {
+            get { return ByUserAtDate(CreatedByUser, CreationDate); }
+        }
+
+        /// <summary>Who changed the object last, and when.</summary>
+        public string LastModifiedByUserAtDate
+        {
+            get { return ByUserAtDate(LastModifiedByUser, LastModifiedDate); }
+        }
+
+        private static string ByUserAtDate(string user, DateTime date)
+        {
+            return date == default(DateTime) ? user : string.Format("{0} at {1:g}", user, date);
+        }
+
         /// <summary>
         /// The member path from the lambda's parameter: <c>(Address a) =&gt; a.CustomerGroup.Oid</c>
         /// gives "CustomerGroup.Oid".
         /// </summary>
         public static string PropertyName<T>(Expression<Func<T, object>> property)
         {
-            var path = string.Empty;
-            for (var member = Member(property.Body); member != null; member = Member(member.Expression))
-                path = path.Length == 0 ? member.Member.Name : member.Member.Name + "." + path;
-            return path;
+            return MemberPath(property);
         }
 
         /// <summary>
@@ -101,6 +120,15 @@ namespace Sfb.Persistence.Base
         public static string PropertyName<T>(Expression<Func<T>> property)
         {
             return Member(property.Body).Member.Name;
+        }
+
+        /// <summary>The member path from a lambda's parameter, for the typed forms of the derived classes.</summary>
+        protected static string MemberPath(LambdaExpression property)
+        {
+            var path = string.Empty;
+            for (var member = Member(property.Body); member != null; member = Member(member.Expression))
+                path = path.Length == 0 ? member.Member.Name : member.Member.Name + "." + path;
+            return path;
         }
 
         private static MemberExpression Member(Expression expression)

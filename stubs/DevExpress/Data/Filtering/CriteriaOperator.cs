@@ -324,6 +324,21 @@ namespace DevExpress.Data.Filtering
         }
     }
 
+    /// <summary><c>Not operand</c>.</summary>
+    [Serializable]
+    public class NotOperator : UnaryOperator
+    {
+        public NotOperator()
+            : base(UnaryOperatorType.Not, (CriteriaOperator)null)
+        {
+        }
+
+        public NotOperator(CriteriaOperator operand)
+            : base(UnaryOperatorType.Not, operand)
+        {
+        }
+    }
+
     /// <summary><c>[Property] Between(begin, end)</c>: both bounds included.</summary>
     [Serializable]
     public class BetweenOperator : CriteriaOperator
