@@ -179,6 +179,41 @@ namespace CustomerServiceApp.Tests
         }
 
         [Fact]
+        public void TrackingLinkCarriesTheNumberAndThePostingDate()
+        {
+            using (var uow = new UnitOfWork())
+            {
+                var link = new Training(uow).CreateHardCopyTrackingLink(" RR 12 ", new DateTime(2026, 3, 7));
+                Assert.Contains("sendungsnummer=RR%2012&", link);
+                Assert.EndsWith("tag=07&form.einlieferungsdatum_monat=03&form.einlieferungsdatum_jahr=2026", link);
+            }
+        }
+
+        [Fact]
+        public void StoredTaskResultsAreTotalledByTestKeyAndReadByPath()
+        {
+            int oid;
+            using (var uow = new UnitOfWork())
+            {
+                var test = new Test(uow) { Training = new Training(uow) { Customer = uow.GetObjectByKey<Customer>(1) }, ScoreRequiredPercent = 60 };
+                test.AssignedTasks.Add(new AssignedTask(uow) { Score = 5, Status = Status.Ok });
+                test.AssignedTasks.Add(new AssignedTask(uow) { Score = 5, Status = Status.ManualAssessment });
+                uow.CommitChanges();
+                oid = test.Oid;
+            }
+            PersistenceModel.Management.Certification.Task.CalculateTestTaskResultTotals(oid);
+            using (var uow = new UnitOfWork())
+            {
+                var test = uow.GetObjectByKey<Test>(oid);
+                Assert.Equal(new[] { 10, 5, 6 }, new[] { test.ScorePossible, test.ScoreAchieved, test.ScoreRequired });
+                Assert.False(test.IsPassed);
+                Assert.Equal(1L, Test.GetPropertyValueByPropertyName<long>(test, "Training.Customer.Oid", 0));
+                Assert.Equal(-1L, Test.GetPropertyValueByPropertyName<long>(test, "Trainee", -1));
+                Assert.Null(test.GetPropertyValueByPropertyName<object>(test, "Training.HardCopyCertificateRequestedBy.Oid"));
+            }
+        }
+
+        [Fact]
         public void PasswordsVerifyAndAResetLeavesThemValidWithANewCode()
         {
             using (var uow = new UnitOfWork())

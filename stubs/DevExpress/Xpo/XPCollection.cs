@@ -29,6 +29,8 @@ namespace DevExpress.Xpo
         private List<XPObject> view;
         private int viewVersion = -1;
         private int version;
+        private bool loadingEnabled;
+        private Type objectType;
 
         protected XPBaseCollection()
         {
@@ -59,7 +61,15 @@ namespace DevExpress.Xpo
             }
         }
 
-        public virtual Type ObjectType { get; set; }
+        public virtual Type ObjectType
+        {
+            get { return objectType; }
+            set
+            {
+                objectType = value;
+                Reload();
+            }
+        }
 
         /// <summary>Which objects are loaded from the session.</summary>
         public CriteriaOperator Criteria
@@ -89,7 +99,17 @@ namespace DevExpress.Xpo
             }
         }
 
-        public bool LoadingEnabled { get; set; }
+        /// <summary>Whether the collection reads from its session; switching it on reads again.</summary>
+        public bool LoadingEnabled
+        {
+            get { return loadingEnabled; }
+            set
+            {
+                if (value && !loadingEnabled)
+                    Reload();
+                loadingEnabled = value;
+            }
+        }
 
         public bool DeleteObjectOnRemove { get; set; }
 
@@ -136,9 +156,9 @@ namespace DevExpress.Xpo
             }
             else if (objects == null)
             {
-                if (!LoadingEnabled || session == null || ObjectType == null)
-                    return new List<XPObject>();
-                objects = session.GetObjects(ObjectType, criteria, !CommittedOnly);
+                objects = LoadingEnabled && session != null && ObjectType != null
+                              ? session.GetObjects(ObjectType, criteria, !CommittedOnly)
+                              : new List<XPObject>();
                 version++;
             }
             return objects;

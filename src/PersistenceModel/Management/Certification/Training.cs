@@ -216,14 +216,15 @@ namespace PersistenceModel.Management.Certification
 
         /// <summary>
         /// The carrier's tracking page of a posted hard copy: the tracking link format of the
-        /// portal configuration, given the number and the posting date.
+        /// portal configuration, given the number (null counts as empty) and the posting date;
+        /// null when no format is configured.
         /// </summary>
         public string CreateHardCopyTrackingLink(string number, DateTime posted)
         {
             var format = new PortalConfig(Session).Issuing.HardCopyTrackingLinkFormat;
-            if (string.IsNullOrEmpty(format) || string.IsNullOrWhiteSpace(number))
+            if (string.IsNullOrEmpty(format))
                 return null;
-            return string.Format(CultureInfo.InvariantCulture, format, Uri.EscapeDataString(number.Trim()), posted);
+            return string.Format(CultureInfo.InvariantCulture, format, Uri.EscapeDataString((number ?? string.Empty).Trim()), posted);
         }
     }
 }
