@@ -2,8 +2,6 @@ namespace PersistenceModel.Content.Components
 {
     using DevExpress.Xpo;
 
-    using CommonLib.Enums;
-
     using PersistenceModel.Content.Steps;
     using PersistenceModel.Content.Units;
 

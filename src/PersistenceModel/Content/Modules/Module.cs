@@ -2,8 +2,6 @@ namespace PersistenceModel.Content.Modules
 {
     using DevExpress.Xpo;
 
-    using CommonLib.Enums;
-
     using PersistenceModel.Content.Courses;
     using PersistenceModel.Content.Units;
 

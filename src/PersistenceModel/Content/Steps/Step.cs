@@ -2,8 +2,6 @@ namespace PersistenceModel.Content.Steps
 {
     using DevExpress.Xpo;
 
-    using CommonLib.Enums;
-
     using PersistenceModel.Content.Components;
 
     using Sfb.Persistence.Base;

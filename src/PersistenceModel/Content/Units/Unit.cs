@@ -2,8 +2,6 @@ namespace PersistenceModel.Content.Units
 {
     using DevExpress.Xpo;
 
-    using CommonLib.Enums;
-
     using PersistenceModel.Content.Components;
     using PersistenceModel.Content.Modules;
     using PersistenceModel.Content.Tasks;

@@ -148,6 +148,13 @@ namespace PersistenceModel.Management.Commercial
             }
         }
 
+        /// <summary>A new order is dated now (UTC).</summary>
+        public override void AfterConstruction()
+        {
+            base.AfterConstruction();
+            OrderDate = DateTime.UtcNow;
+        }
+
         /// <summary>The member path of a <see cref="Payment"/> member: <c>x =&gt; x.Address.City</c> gives "Address.City".</summary>
         public static string PropertyName<TResult>(Expression<Func<Payment, TResult>> property)
         {

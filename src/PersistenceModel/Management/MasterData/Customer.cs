@@ -2,7 +2,6 @@ namespace PersistenceModel.Management.MasterData
 {
     using System;
     using System.Drawing;
-    using System.Linq;
     using System.Security.Cryptography;
 
     using DevExpress.Data.Filtering;

@@ -1,7 +1,6 @@
 namespace Drarovio.Peristence.Management.Certification
 {
     using System;
-    using System.Linq;
 
     using PersistenceModel.Content.Courses;
     using PersistenceModel.Management.Certification;

@@ -1,7 +1,5 @@
 namespace Sfb.App.CustomerService.ContentProcessControls.Helpers
 {
-    using System;
-
     using Drarovio.Persistence.Management.Certification;
 
     using PersistenceModel.Management.Certification;
