@@ -1,6 +1,7 @@
 namespace CustomerServiceApp.Interfaces
 {
     using DevExpress.Data.Filtering;
+    using DevExpress.Xpo;
 
     using Sfb.Shared.Forms.Interfaces;
 
@@ -29,6 +30,6 @@ namespace CustomerServiceApp.Interfaces
     {
         CriteriaOperator Criteria { get; set; }
 
-        object DetailsDataSource { get; set; }
+        XPServerCollectionSource DetailsDataSource { get; set; }
     }
 }

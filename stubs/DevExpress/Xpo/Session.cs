@@ -41,6 +41,9 @@ namespace DevExpress.Xpo
 
         public AutoCreateOption AutoCreateOption { get; set; }
 
+        /// <summary>Optimistic (the default): a commit checks that nobody stored the changed objects meanwhile. None: it overwrites.</summary>
+        public LockingOption LockingOption { get; set; }
+
         public bool TrackPropertiesModifications { get; set; }
 
         public bool? IsObjectModifiedOnNonPersistentPropertyChange { get; set; }
@@ -278,6 +281,20 @@ namespace DevExpress.Xpo
             AssociationStamp++;
         }
 
+        /// <summary>Forgets the changes not yet committed: new objects, changes, deletions and link changes.</summary>
+        public void DropChanges()
+        {
+            foreach (var instance in newObjects)
+                instance.IsDeleted = true;
+            foreach (var instance in deletedObjects)
+                instance.IsDeleted = false;
+            newObjects.Clear();
+            changedObjects.Clear();
+            deletedObjects.Clear();
+            linkChanges.Clear();
+            DropIdentityMap();
+        }
+
         /// <summary>Forgets the instances read so far; later reads come fresh from the store.</summary>
         public void DropIdentityMap()
         {
@@ -312,7 +329,8 @@ namespace DevExpress.Xpo
                 {
                     var table = store.Table(ClassInfo.Get(instance.GetType()).TableName);
                     StoredObject stored;
-                    if (!table.TryGetValue(instance.Oid, out stored) || stored.Version != instance.LoadedVersion)
+                    var conflict = !table.TryGetValue(instance.Oid, out stored) || stored.Version != instance.LoadedVersion;
+                    if (conflict && LockingOption == LockingOption.Optimistic)
                         throw new LockingException();
                 }
                 foreach (var instance in newObjects)
@@ -394,6 +412,15 @@ namespace DevExpress.Xpo
         {
             CommitSessionChanges();
         }
+    }
+}
+
+namespace DevExpress.Xpo
+{
+    public enum LockingOption
+    {
+        Optimistic,
+        None
     }
 }
 

@@ -16,7 +16,7 @@ namespace DevExpress.Xpo
     /// association of an owner object, which follow that association's changes in the session.
     /// <see cref="Filter"/> narrows what the list shows without loading again.
     /// </summary>
-    public abstract class XPBaseCollection : Component, IList, ITypedList, ISupportInitialize
+    public abstract class XPBaseCollection : Component, IBindingList, ITypedList, ISupportInitialize
     {
         private readonly XPObject owner;
         private readonly string propertyName;
@@ -96,6 +96,7 @@ namespace DevExpress.Xpo
             {
                 filter = value;
                 version++;
+                OnListChanged();
             }
         }
 
@@ -128,11 +129,22 @@ namespace DevExpress.Xpo
             Objects();
         }
 
+        /// <summary>Raised when the list's content may have changed; bound controls read it again.</summary>
+        public event ListChangedEventHandler ListChanged;
+
         /// <summary>Drops what was loaded; the next read loads again.</summary>
         public void Reload()
         {
             objects = null;
             version++;
+            OnListChanged();
+        }
+
+        private void OnListChanged()
+        {
+            var handler = ListChanged;
+            if (handler != null)
+                handler(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
 
         /// <summary>The loaded objects, before the filter.</summary>
@@ -226,6 +238,7 @@ namespace DevExpress.Xpo
                 {
                     objects.Add(instance);
                     version++;
+                    OnListChanged();
                 }
             }
             else if (!association.IsManyToMany)
@@ -246,7 +259,10 @@ namespace DevExpress.Xpo
             if (association == null)
             {
                 if (objects != null && objects.Remove(instance))
+                {
                     version++;
+                    OnListChanged();
+                }
             }
             else if (!association.IsManyToMany)
             {
@@ -338,6 +354,81 @@ namespace DevExpress.Xpo
         }
 
         void ISupportInitialize.EndInit()
+        {
+        }
+
+        bool IBindingList.AllowNew
+        {
+            get { return ObjectType != null && Session != null; }
+        }
+
+        bool IBindingList.AllowEdit
+        {
+            get { return true; }
+        }
+
+        bool IBindingList.AllowRemove
+        {
+            get { return true; }
+        }
+
+        bool IBindingList.SupportsChangeNotification
+        {
+            get { return true; }
+        }
+
+        bool IBindingList.SupportsSearching
+        {
+            get { return false; }
+        }
+
+        bool IBindingList.SupportsSorting
+        {
+            get { return false; }
+        }
+
+        bool IBindingList.IsSorted
+        {
+            get { return false; }
+        }
+
+        PropertyDescriptor IBindingList.SortProperty
+        {
+            get { return null; }
+        }
+
+        ListSortDirection IBindingList.SortDirection
+        {
+            get { return ListSortDirection.Ascending; }
+        }
+
+        /// <summary>Creates a new object of the list's class in its session and lists it.</summary>
+        object IBindingList.AddNew()
+        {
+            var instance = Activator.CreateInstance(ObjectType, Session);
+            Add(instance);
+            return instance;
+        }
+
+        void IBindingList.AddIndex(PropertyDescriptor property)
+        {
+        }
+
+        void IBindingList.ApplySort(PropertyDescriptor property, ListSortDirection direction)
+        {
+            throw new NotSupportedException();
+        }
+
+        int IBindingList.Find(PropertyDescriptor property, object key)
+        {
+            throw new NotSupportedException();
+        }
+
+        void IBindingList.RemoveIndex(PropertyDescriptor property)
+        {
+        }
+
+        void IBindingList.RemoveSort()
         {
         }
 

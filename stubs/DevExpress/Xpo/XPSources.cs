@@ -78,26 +78,36 @@ namespace DevExpress.Xpo
         /// <summary>The session the objects are read through; null while there is none yet.</summary>
         protected abstract Session ListSession { get; }
 
-        /// <summary>The listed objects, read when first asked for after a change or reload.</summary>
+        /// <summary>
+        /// The listed objects: one list for the source's lifetime, so bound controls keep it; it
+        /// reads again (and tells them) after a change or reload.
+        /// </summary>
         public IList GetList()
         {
             if (list == null)
             {
-                var session = ListSession;
-                list = new XPCollection { CommittedOnly = true, LoadingEnabled = ObjectType != null && session != null };
-                list.ObjectType = ObjectType;
-                list.Session = session;
-                list.Criteria = FixedFilterCriteria;
-                list.DeleteObjectOnRemove = DeleteObjectOnRemove;
-                list.DisplayableProperties = DisplayableProperties;
+                list = new XPCollection { CommittedOnly = true };
+                Configure();
             }
             return list;
         }
 
-        /// <summary>Drops what was listed; the next read comes from the store again.</summary>
+        private void Configure()
+        {
+            var session = ListSession;
+            list.LoadingEnabled = ObjectType != null && session != null;
+            list.ObjectType = ObjectType;
+            list.Session = session;
+            list.Criteria = FixedFilterCriteria;
+            list.DeleteObjectOnRemove = DeleteObjectOnRemove;
+            list.DisplayableProperties = DisplayableProperties;
+        }
+
+        /// <summary>Reads the list again from the store; the listed objects follow the current settings.</summary>
         protected void Reset()
         {
-            list = null;
+            if (list != null)
+                Configure();
         }
 
         void ISupportInitialize.BeginInit()
