@@ -695,7 +695,7 @@ namespace Sfb.App.CustomerService.ContentOverviewControls
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.mainSplitContainerControl);
-            this.IconImage = global::ProjectImageResoources.software_cd_1_16;
+            this.IconImage = global::Sfb.App.CustomerService.ProjectImageResoources.software_cd_1_16;
             this.Name = "SoftwareOverviewControl";
             this.Size = new System.Drawing.Size(1492, 855);
             ((System.ComponentModel.ISupportInitialize)(this.mainSplitContainerControl)).EndInit();

@@ -10,7 +10,6 @@ namespace Sfb.App.CustomerService.ContentOverviewControls
     using Sfb.Shared.Logging;
     using PersistenceModel.Management.MasterData;
     using Sfb.Shared.MailSystem;
-    using Sfb.Shared.MailSystem.Mail;
     using Sfb.Shared.Configuration;
     using System.Windows.Forms;
     using Sfb.Persistence.Base;
@@ -19,7 +18,6 @@ namespace Sfb.App.CustomerService.ContentOverviewControls
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
-    using Sfb.Shared.Forms.Content;
     using Sfb.Shared.Forms.Interfaces.Trainings;
     using Sfb.Shared.Forms.Interfaces;
     using DevExpress.XtraGrid.Columns;
@@ -751,7 +749,7 @@ namespace Sfb.App.CustomerService.ContentOverviewControls
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.mainSplitContainerControl);
-            this.IconImage = global::ProjectImageResoources.certificate_16;
+            this.IconImage = global::Sfb.App.CustomerService.ProjectImageResoources.certificate_16;
             this.Name = "TrainingsOverviewControl";
             this.Size = new System.Drawing.Size(1416, 788);
             ((System.ComponentModel.ISupportInitialize)(this.mainSplitContainerControl)).EndInit();

@@ -12,7 +12,6 @@ namespace Sfb.App.CustomerService.ContentOverviewControls
     using Sfb.Shared.Logging;
     using PersistenceModel.Management.MasterData;
 	using Sfb.Shared.MailSystem;
-    using Sfb.Shared.MailSystem.Mail;
     using Sfb.Shared.Configuration;
     using System.Windows.Forms;
     using Sfb.Persistence.Base;
@@ -22,7 +21,6 @@ namespace Sfb.App.CustomerService.ContentOverviewControls
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
-    using Sfb.Shared.Forms.Content;
     using Sfb.Shared.Forms.Interfaces.Trainings;
     
     #endregion
