@@ -14,7 +14,6 @@ using PersistenceModel.Management.Location;
 using Sfb.Shared.Logging;
 
 using Sfb.Shared.Forms;
-using Sfb.Shared.Forms.Content;
 using Sfb.Shared.Forms.Data;
 
 #endregion

@@ -16,7 +16,7 @@ namespace DevExpress.Xpo
     /// association of an owner object, which follow that association's changes in the session.
     /// <see cref="Filter"/> narrows what the list shows without loading again.
     /// </summary>
-    public abstract class XPBaseCollection : Component, IBindingList, ITypedList, ISupportInitialize
+    public abstract class XPBaseCollection : Component, IBindingList, ITypedList, ISupportInitialize, System.Windows.Forms.ICurrencyManagerProvider
     {
         private readonly XPObject owner;
         private readonly string propertyName;
@@ -435,6 +435,16 @@ namespace DevExpress.Xpo
         PropertyDescriptorCollection ITypedList.GetItemProperties(PropertyDescriptor[] listAccessors)
         {
             return ObjectType == null ? new PropertyDescriptorCollection(null) : TypeDescriptor.GetProperties(ObjectType);
+        }
+
+        System.Windows.Forms.CurrencyManager System.Windows.Forms.ICurrencyManagerProvider.CurrencyManager
+        {
+            get { return RelatedMemberCurrency.For(this).CurrencyManager; }
+        }
+
+        System.Windows.Forms.CurrencyManager System.Windows.Forms.ICurrencyManagerProvider.GetRelatedCurrencyManager(string dataMember)
+        {
+            return RelatedMemberCurrency.For(this).GetRelatedCurrencyManager(dataMember);
         }
 
         string ITypedList.GetListName(PropertyDescriptor[] listAccessors)

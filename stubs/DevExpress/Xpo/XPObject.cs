@@ -10,6 +10,7 @@ namespace DevExpress.Xpo
     /// key -1 until its unit of work commits it.
     /// </summary>
     [NonPersistent]
+    [TypeDescriptionProvider(typeof(ReferenceMembersProvider))]
     public abstract class XPObject : INotifyPropertyChanged
     {
         private readonly Dictionary<string, XPBaseCollection> collections = new Dictionary<string, XPBaseCollection>();

@@ -15,7 +15,7 @@ namespace DevExpress.Xpo
     /// listed through a session as an <see cref="XPBaseCollection"/> (an IList with the element
     /// properties), read on first use and again after a reload.
     /// </summary>
-    public abstract class XPSourceBase : Component, IListSource, ISupportInitialize
+    public abstract class XPSourceBase : Component, IListSource, ISupportInitialize, System.Windows.Forms.ICurrencyManagerProvider
     {
         private Type objectType;
         private CriteriaOperator fixedFilterCriteria;
@@ -108,6 +108,16 @@ namespace DevExpress.Xpo
         {
             if (list != null)
                 Configure();
+        }
+
+        System.Windows.Forms.CurrencyManager System.Windows.Forms.ICurrencyManagerProvider.CurrencyManager
+        {
+            get { return RelatedMemberCurrency.For(GetList()).CurrencyManager; }
+        }
+
+        System.Windows.Forms.CurrencyManager System.Windows.Forms.ICurrencyManagerProvider.GetRelatedCurrencyManager(string dataMember)
+        {
+            return RelatedMemberCurrency.For(GetList()).GetRelatedCurrencyManager(dataMember);
         }
 
         void ISupportInitialize.BeginInit()
