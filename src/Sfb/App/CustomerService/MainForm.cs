@@ -32,6 +32,7 @@ namespace Sfb.App.CustomerService
         public MainForm()
         {
             InitializeComponent();
+            InitializeContainerCommands();
             SplashScreenManager = new SplashScreenManager(this, typeof(WaitForm), true, true);
             documentTabControl.SelectedIndexChanged += (s, e) => SetActiveContainer(SelectedTabControl());
             UpdateCommands();
@@ -219,6 +220,7 @@ namespace Sfb.App.CustomerService
             saveToolStripButton.Enabled = editable != null && editable.CanSave;
             refreshToolStripButton.Enabled = activeContainer is IDataRefreshableContainer;
             closeToolStripButton.Enabled = documentTabControl.SelectedTab != null;
+            UpdateContainerCommands();
         }
 
         private void editToolStripButton_Click(object sender, EventArgs e)
