@@ -1,5 +1,6 @@
 namespace CustomerServiceApp.Helper.DragAndDrop
 {
+    using System;
     using System.Collections;
     using System.Collections.Generic;
     using System.Drawing;
@@ -85,7 +86,7 @@ namespace CustomerServiceApp.Helper.DragAndDrop
     public class DragDropCondition<TData> : DragDropCondition
     {
         /// <summary>The lines that describe one dragged object in the drop confirmation.</summary>
-        public System.Func<TData, List<string>> DataLinesGeneratorDelegate { get; set; }
+        public Func<TData, List<string>> DataLinesGeneratorDelegate { get; set; }
 
         internal override IEnumerable<string> GetDataLines(object dataObject)
         {
@@ -115,7 +116,7 @@ namespace CustomerServiceApp.Helper.DragAndDrop
         public bool NeedsConfirmation { get; set; }
 
         /// <summary>Runs on the drop with the target row's object and the dropped objects.</summary>
-        public System.Action<TTarget, List<TData>> DropDataHandler { get; set; }
+        public Action<TTarget, List<TData>> DropDataHandler { get; set; }
 
         #endregion
 
