@@ -5,6 +5,7 @@ namespace CustomerServiceApp.ControlBase
     using System.Windows.Forms;
 
     using CustomerServiceApp.Forms;
+    using CustomerServiceApp.Helper.DragAndDrop;
     using CustomerServiceApp.Interfaces;
 
     using DevExpress.XtraEditors;
@@ -18,7 +19,7 @@ namespace CustomerServiceApp.ControlBase
     [DesignerCategory("")]
     public class BaseDetailsSplitContainerControl : BaseDetailsControl, IDataEditableContainer, IDataRefreshableContainer, IFilterableContainer
     {
-        private readonly List<object> dragDropProviders = new List<object>();
+        private readonly List<DragDropPictureEditProvider> dragDropProviders = new List<DragDropPictureEditProvider>();
         private bool horizontal;
 
         [Browsable(false)]
@@ -38,7 +39,7 @@ namespace CustomerServiceApp.ControlBase
         }
 
         /// <summary>The drop targets of the screen (such as picture editors), kept for its lifetime.</summary>
-        protected List<object> DragDropProviders
+        protected List<DragDropPictureEditProvider> DragDropProviders
         {
             get { return dragDropProviders; }
         }
