@@ -630,6 +630,10 @@ namespace DevExpress.XtraGrid
                 {
                     // The grid refuses to move its current cell while it is not shown.
                 }
+                catch (ArgumentOutOfRangeException)
+                {
+                    // Mono's grid, not created yet, still leaves the current row of its former rows.
+                }
                 finally
                 {
                     updating = false;
