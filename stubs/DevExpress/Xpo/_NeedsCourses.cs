@@ -16,6 +16,8 @@ namespace DevExpress.Xpo
     /// </summary>
     internal sealed class ReferenceMembersProvider : TypeDescriptionProvider
     {
+        private static readonly ConditionalWeakTable<PropertyDescriptorCollection, PropertyDescriptorCollection> Extended = new ConditionalWeakTable<PropertyDescriptorCollection, PropertyDescriptorCollection>();
+
         public ReferenceMembersProvider() : base(TypeDescriptor.GetProvider(typeof(object)))
         {
         }
@@ -25,7 +27,13 @@ namespace DevExpress.Xpo
             return new Descriptor(base.GetTypeDescriptor(objectType, instance));
         }
 
+        /// <summary>The class's properties with the reference members; kept for each collection the class's descriptor gives.</summary>
         private static PropertyDescriptorCollection AddTo(PropertyDescriptorCollection properties)
+        {
+            return Extended.GetValue(properties, Extend);
+        }
+
+        private static PropertyDescriptorCollection Extend(PropertyDescriptorCollection properties)
         {
             var references = properties.Cast<PropertyDescriptor>()
                                        .Where(p => p.IsBrowsable && typeof(XPObject).IsAssignableFrom(p.PropertyType))
