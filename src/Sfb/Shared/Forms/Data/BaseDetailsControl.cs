@@ -11,6 +11,7 @@ namespace Sfb.Shared.Forms.Data
     using DevExpress.Xpo;
     using DevExpress.Xpo.DB.Exceptions;
     using DevExpress.XtraEditors;
+    using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout;
 
@@ -314,13 +315,15 @@ namespace Sfb.Shared.Forms.Data
             };
         }
 
-        /// <summary>The Oid editor's button opens TDetail for the object whose key it shows.</summary>
+        /// <summary>The Oid editor's buttons (but a Delete button) open TDetail for the object whose key it shows.</summary>
         public void InitDetailOidEdit<T, TDetail>(ButtonEdit edit, Action<T, TDetail> init = null)
             where T : XPObject
             where TDetail : ControlBase, new()
         {
             edit.ButtonClick += (sender, e) =>
             {
+                if (e.Button.Kind == ButtonPredefines.Delete)
+                    return;
                 int oid;
                 if (edit.EditValue != null && int.TryParse(edit.EditValue.ToString(), out oid) && oid > 0)
                     OpenDetail(oid, init);
@@ -357,12 +360,27 @@ namespace Sfb.Shared.Forms.Data
             edit.AllowDrop = allowDrop;
             edit.EditValueChanged += (sender, e) =>
             {
-                if (!editing || DetailSession == null)
+                if (!editing)
                     return;
-                var shown = DetailSession.GetObjectByKey<T>(CurrentObjectOid);
-                if (shown != null)
-                    assignImage(shown, edit.Image);
+                var owner = PictureOwner<T>();
+                if (owner != null)
+                    assignImage(owner, edit.Image);
             };
+        }
+
+        /// <summary>The shown object as a T, else its first reference of that class (a course member shows its course's images).</summary>
+        private T PictureOwner<T>() where T : XPObject
+        {
+            if (DetailSession == null || DetailsDataSource == null || DetailsDataSource.ObjectType == null)
+                return null;
+            var shown = DetailSession.GetObjectByKey(DetailsDataSource.ObjectType, CurrentObjectOid) as XPObject;
+            if (shown == null || shown is T)
+                return shown as T;
+            return TypeDescriptor.GetProperties(shown).Cast<PropertyDescriptor>()
+                .Where(p => typeof(T).IsAssignableFrom(p.PropertyType))
+                .Select(p => p.GetValue(shown))
+                .OfType<T>()
+                .FirstOrDefault();
         }
 
         /// <summary>Binds the editors to a source handed in before loading, instead of the designed one.</summary>
