@@ -6,9 +6,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using CustomerServiceApp.Helper;
 using CustomerServiceApp.Helper.DragAndDrop;
 using CustomerServiceApp.Interfaces;
-using CustomerServiceApp.Interfaces.Base;
 using PersistenceModel.Management.Commercial;
-using PersistenceModel.Management.Commercial.Sales;
 using PersistenceModel.Management.MasterData;
 
 

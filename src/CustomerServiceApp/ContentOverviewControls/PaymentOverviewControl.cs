@@ -10,7 +10,6 @@ using PersistenceModel.Management.Commercial;
 using Sfb.Shared.Extenders.DevExpress;
 using DevExpress.XtraGrid.Views.Grid;
 using Sfb.Persistence.Base;
-using Sfb.Shared.Interfaces;
 using DevExpress.XtraEditors;
 using DevExpress.Data.Filtering;
 using System.Text;

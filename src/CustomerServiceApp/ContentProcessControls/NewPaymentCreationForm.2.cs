@@ -5,20 +5,12 @@ using System.Text;
 using System.Windows.Forms;
 
 using Sfb.Persistence.Base;
-using Sfb.Persistence.Business;
 
 using PersistenceModel;
 using PersistenceModel.Management.Commercial;
 using PersistenceModel.Management.MasterData;
-using PersistenceModel.Content.Catalog;
-using PersistenceModel.Content.Exams;
-using PersistenceModel.Content.Instructors;
 
-using Sfb.Persistence.Process;
 using Sfb.Shared.Forms;
-using Sfb.Shared.Element.Dialogs;
-using Sfb.Shared.MailSystem.Envelopes;
-using Sfb.Shared.MailSystem.Controls;
 using DevExpress.XtraEditors;
 using Sfb.Shared.Forms.Interfaces;
 using Sfb.Shared.Logging;
@@ -397,7 +389,7 @@ namespace CustomerServiceApp.ContentProcessControls
                         // Reassigning the filter makes the collection reload, which refreshes the
                         // grid bound to it.
                         paymentToCreateXpCollection.Filter =
-                            new BinaryOperator("Oid", 0, BinaryOperatorType.Greater);
+                            new BinaryOperator("Oid", 0, BinaryOperatorType.Less);
                     };
 
                 Thread updateThread = new Thread(new ThreadStart(
@@ -774,9 +766,8 @@ namespace CustomerServiceApp.ContentProcessControls
                 Log.Debug("Create new Company Billing Address");
                 Address newBillingAddress = new Address(unitOfWork);
                 newBillingAddress.CopyFrom(payment.Address);
-                // Throws for personal orders without a customer group when no billing address was
-                // selected.
-                payment.CustomerGroup.BillingAddresses.Add(newBillingAddress);
+                // A personal order keeps the new address with its customer.
+                (payment.CustomerGroup != null ? payment.CustomerGroup.BillingAddresses : payment.Customer.BillingAddresses).Add(newBillingAddress);
             }
 
             Log.Debug("All configuration Operation on Payment are complete, commit changes to DB");

@@ -9,17 +9,10 @@ using DevExpress.Xpo.DB.Exceptions;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.Controls;
 
-using Sfb.Shared.Common;
-using Sfb.Shared.Configuration.Branding;
-using Sfb.Shared.Base;
 using Sfb.Shared.Forms;
 using Sfb.Shared.Forms.Interfaces;
 using Sfb.Shared.Configuration;
-using Sfb.Shared.VesselTraining.Data;
 using Sfb.Shared.Forms.Data;
-using Sfb.Persistence.Model;
-using Sfb.Persistence.Model.Enums;
-using Sfb.Mail.Forms;
 
 namespace CustomerServiceApp.ContentProcessControls
 {

@@ -139,7 +139,7 @@ namespace DevExpress.Xpo
 
         private RelatedMemberCurrency(IList list)
         {
-            currencyManager = new BindingSource(list, null).CurrencyManager;
+            currencyManager = BindingRefresh.Of(new BindingSource(list, null));
         }
 
         /// <summary>The currency of the list, the same for every editor bound to it.</summary>
@@ -156,7 +156,7 @@ namespace DevExpress.Xpo
         public CurrencyManager GetRelatedCurrencyManager(string dataMember)
         {
             CurrencyManager manager;
-            if (related.TryGetValue(dataMember, out manager))
+            if (related.TryGetValue(dataMember, out manager) || (manager = ListMemberCurrency.For(currencyManager, dataMember)) != null)
                 return manager;
             var path = dataMember.Split('.');
             var properties = currencyManager.GetItemProperties();
@@ -170,7 +170,7 @@ namespace DevExpress.Xpo
             }
             var type = property.PropertyType;
             var mirror = (IList)Activator.CreateInstance(typeof(BindingList<>).MakeGenericType(type));
-            manager = new BindingSource(mirror, null).CurrencyManager;
+            manager = BindingRefresh.Of(new BindingSource(mirror, null));
             related.Add(dataMember, manager);
             EventHandler follow = (sender, e) => Follow(mirror, path, type);
             currencyManager.PositionChanged += follow;

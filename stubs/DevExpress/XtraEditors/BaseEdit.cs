@@ -86,7 +86,8 @@ namespace DevExpress.XtraEditors
             get { return this.editValue; }
             set
             {
-                if (object.Equals(this.editValue, value))
+                // DBNull, which bindings push for an empty value, is as empty as null.
+                if (object.Equals(this.editValue, value) || (this.editValue ?? DBNull.Value) == DBNull.Value && (value ?? DBNull.Value) == DBNull.Value)
                 {
                     return;
                 }

@@ -237,6 +237,8 @@ namespace DevExpress.XtraGrid
                 if (index >= 0 && manager.Position != index)
                     manager.Position = index;
             }
+            else
+                DevExpress.Xpo.ListMemberCurrency.MoveTo(BindingContext, dataSource, dataMember, view.GetFocusedRow());
             if (IsHandleCreated && !initializing && CurrentDetailView != detail.View)
                 ScheduleRender(false, true);
         }

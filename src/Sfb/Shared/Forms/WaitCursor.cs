@@ -8,10 +8,15 @@ namespace Sfb.Shared.Forms
     {
         private readonly Cursor previous;
 
-        public WaitCursor()
+        public WaitCursor() : this(null)
+        {
+        }
+
+        /// <summary>Shows the given cursor, or the wait cursor when none is given.</summary>
+        public WaitCursor(Cursor cursor)
         {
             previous = Cursor.Current;
-            Cursor.Current = Cursors.WaitCursor;
+            Cursor.Current = cursor ?? Cursors.WaitCursor;
         }
 
         public void Dispose()
