@@ -163,6 +163,23 @@ namespace CustomerServiceApp.Tests
             var questions = Enumerable.Range(0, view.DataRowCount).Select(h => (string)view.GetRowCellValue(h, "Task.Question")).ToList();
             Assert.Equal(new[] { "What is a cell?", "What is a macro?", "What is a sheet?" }, questions.OrderBy(q => q));
             Assert.Equal("Test Details: for John Doe, Course: Office Basics, State: NotOk", screen.ControlTitle);
+
+            // Rows are coloured by their status; each status group's footer shows its share of the score.
+            view.ExpandAllGroups();
+            Application.DoEvents();
+            var rows = Field<GridControl>(screen, "mainGridControl").Controls.OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().ToList();
+            Func<string, List<DataGridViewRow>> rowsShowing = text => rows.Where(r => r.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.Value, text))).ToList();
+            Assert.Equal(new[] { Color.Chartreuse, Color.Chartreuse }, rowsShowing("Ok").Select(r => r.DefaultCellStyle.BackColor));
+            Assert.Equal(new[] { Color.DarkRed }, rowsShowing("NotOk").Select(r => r.DefaultCellStyle.BackColor));
+            Assert.Single(rowsShowing("35 %"));
+            Assert.Single(rowsShowing("65 %"));
+
+            // The focused task is shown in the details.
+            view.FocusedRowHandle = 0;
+            var details = Field<TestContentDetailsControl>(screen, "testContentDetailsControl");
+            Assert.Equal(view.GetRowCellValue(0, "Oid"), details.CurrentObjectOid);
+            Assert.Equal(view.GetRowCellValue(0, "Score"), Field<SpinEdit>(details, "ScoreSpinEdit").EditValue);
+            Assert.Equal(view.GetRowCellValue(0, "Task.AnswersAsString"), Field<MemoEdit>(details, "TaskAnswersAsStringMemoEdit").EditValue);
             main.Close();
         }
     
