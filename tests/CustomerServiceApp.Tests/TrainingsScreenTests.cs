@@ -192,11 +192,14 @@ namespace CustomerServiceApp.Tests
             main.Show();
             var screen = OpenOverview(main);
             var view = Field<GridView>(screen, "mainGridView");
+            var commands = (ToolStrip)main.Controls.Find("commandToolStrip", true)[0];
+            var trackingMail = commands.Items.OfType<ToolStripButton>().Single(b => b.Text == "Tracking Mail");
+            var invoiceMail = commands.Items.OfType<ToolStripButton>().Single(b => b.Text == "Invoice Mail");
             view.FocusedRowHandle = RowOf(view, joeTrainingOid);
-            Assert.False(screen.CanTrainingSendTrackingMail);
+            Assert.False(trackingMail.Enabled);
             view.FocusedRowHandle = RowOf(view, janeTrainingOid);
-            Assert.True(screen.CanTrainingSendTrackingMail);
-            Assert.False(screen.CanTrainingSendInvoiceMail);
+            Assert.True(trackingMail.Enabled);
+            Assert.False(invoiceMail.Enabled);
 
             var pickup = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Mail");
             Directory.CreateDirectory(pickup);
@@ -212,7 +215,7 @@ namespace CustomerServiceApp.Tests
                     }
                 };
                 timer.Start();
-                screen.TrainingSendTrackingMail();
+                trackingMail.PerformClick();
             }
             var sent = Directory.GetFiles(pickup).Except(before).ToArray();
             var mail = File.ReadAllText(Assert.Single(sent));
