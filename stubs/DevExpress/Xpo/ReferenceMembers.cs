@@ -13,6 +13,7 @@ namespace DevExpress.Xpo
     /// The members XPO offers besides a persistent class's properties: for each reference
     /// "Name", the member "Name!" (the referenced object) and "Name!Key" (its key), which the
     /// designers bind editors to. They are not browsable, so grids do not show them by themselves.
+    /// Every member takes DBNull, which a bound editor hands back for an empty value, as null.
     /// </summary>
     internal sealed class ReferenceMembersProvider : TypeDescriptionProvider
     {
@@ -38,9 +39,7 @@ namespace DevExpress.Xpo
             var references = properties.Cast<PropertyDescriptor>()
                                        .Where(p => p.IsBrowsable && typeof(XPObject).IsAssignableFrom(p.PropertyType))
                                        .ToList();
-            if (references.Count == 0)
-                return properties;
-            var all = properties.Cast<PropertyDescriptor>().ToList();
+            var all = properties.Cast<PropertyDescriptor>().Select(p => (PropertyDescriptor)new NullTolerantMember(p)).ToList();
             foreach (var reference in references)
             {
                 all.Add(new ReferenceMember(reference, false));
@@ -63,6 +62,72 @@ namespace DevExpress.Xpo
             public override PropertyDescriptorCollection GetProperties(Attribute[] attributes)
             {
                 return AddTo(base.GetProperties(attributes));
+            }
+        }
+
+        /// <summary>A member as the class has it, writing DBNull as null.</summary>
+        private sealed class NullTolerantMember : PropertyDescriptor
+        {
+            private readonly PropertyDescriptor inner;
+
+            public NullTolerantMember(PropertyDescriptor inner) : base(inner)
+            {
+                this.inner = inner;
+            }
+
+            public override Type ComponentType
+            {
+                get { return inner.ComponentType; }
+            }
+
+            public override bool IsReadOnly
+            {
+                get { return inner.IsReadOnly; }
+            }
+
+            public override Type PropertyType
+            {
+                get { return inner.PropertyType; }
+            }
+
+            public override bool SupportsChangeEvents
+            {
+                get { return inner.SupportsChangeEvents; }
+            }
+
+            public override object GetValue(object component)
+            {
+                return inner.GetValue(component);
+            }
+
+            public override void SetValue(object component, object value)
+            {
+                inner.SetValue(component, value == DBNull.Value ? null : value);
+            }
+
+            public override bool CanResetValue(object component)
+            {
+                return inner.CanResetValue(component);
+            }
+
+            public override void ResetValue(object component)
+            {
+                inner.ResetValue(component);
+            }
+
+            public override bool ShouldSerializeValue(object component)
+            {
+                return inner.ShouldSerializeValue(component);
+            }
+
+            public override void AddValueChanged(object component, EventHandler handler)
+            {
+                inner.AddValueChanged(component, handler);
+            }
+
+            public override void RemoveValueChanged(object component, EventHandler handler)
+            {
+                inner.RemoveValueChanged(component, handler);
             }
         }
 
