@@ -106,7 +106,7 @@ namespace CustomerServiceApp.ContentDetailControls
 
                 // The drag condition is initialized on every load, including when the helper
                 // already existed.
-                DragAndDropInitializer.DragAndDropInitializerForTraining.InitializeDragCondition(trainingDragDropHelper.DragCondition);
+                Helper.DragAndDropInitializer.DragAndDropInitializerForTraining.InitializeDragCondition(trainingDragDropHelper.DragCondition);
 
                 // Call base method
                 base.Control_Load(sender, e);

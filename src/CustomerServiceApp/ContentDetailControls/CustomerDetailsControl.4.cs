@@ -7,28 +7,17 @@ using CustomerServiceApp.Interfaces.Trainings;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using PersistenceModel;
-using PersistenceModel.Management.Actor;
 using PersistenceModel.Management.Commercial;
 using PersistenceModel.Management.Location;
-using PersistenceModel.Management.Security;
-using PersistenceModel.Management.Training;
-using Sfb.Persistence.Forms.AddressEditor;
-using Sfb.Shared.Data.Interfaces;
 using Sfb.Shared.Forms;
-using Sfb.Shared.Forms.Elements.View;
-using Sfb.Shared.Forms.Events.Args;
 using Sfb.Shared.Forms.Interfaces;
 using Sfb.Shared.Security;
-using Sfb.Shared.Validation;
-using Sfb.Shared.VesselTraining.Data;
-using Sfb.Shared.VesselTraining.Data.Interfaces;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using PersistenceManager = PersistenceAccessOidspaceModel.PersistenceManager;
 
 
 namespace CustomerServiceApp.ContentDetailControls

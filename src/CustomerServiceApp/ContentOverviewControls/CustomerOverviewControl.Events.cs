@@ -1,5 +1,4 @@
 using CustomerServiceApp.ControlBase;
-using CustomerServiceApp.ExceptionHandling;
 using CustomerServiceApp.Helper.DragAndDrop;
 using DevExpress.XtraGrid.Views.Grid;
 using PersistenceModel.Management.MasterData;
