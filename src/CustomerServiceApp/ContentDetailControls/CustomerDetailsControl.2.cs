@@ -633,11 +633,11 @@ namespace CustomerServiceApp.ContentDetailControls
         private void BillingAddressName1ButtonEdit_Properties_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             // Check pressed button
-            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+            if (e.Button.Kind == ButtonPredefines.Plus)
             {
                 // Load Customer
                 var currentCustomer = unitOfWork.GetObjectByKey<PersistenceModel.Management.MasterData.Customer>(CurrentObjectOid);
-                // The ellipsis button works only with a loaded customer. With Oid -1 nothing is
+                // The plus button works only with a loaded customer. With Oid -1 nothing is
                 // added.
                 if (currentCustomer == null)
                 {

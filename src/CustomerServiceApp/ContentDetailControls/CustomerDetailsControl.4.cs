@@ -308,6 +308,7 @@ namespace CustomerServiceApp.ContentDetailControls
                     this.BillingAddressOidSpinEdit.Size = new System.Drawing.Size(287, 20);
                     this.BillingAddressOidSpinEdit.StyleController = this.additionalDetailsLayoutControl;
                     this.BillingAddressOidSpinEdit.TabIndex = 45;
+                    this.billingAddressesXpCollection.DeleteObjectOnRemove = true;
                     this.billingAddressesXpCollection.ObjectType = typeof(PersistenceModel.Management.Location.Address);
                     this.billingAddressesXpCollection.Session = this.unitOfWork;
                     this.BillingAddressLastModifiedByTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.billingAddressesXpCollection, "LastModifiedByUser", true));

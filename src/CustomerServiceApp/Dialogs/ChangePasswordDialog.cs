@@ -122,6 +122,9 @@ namespace CustomerServiceApp.Dialogs
                     //validation
                     acceptSimpleButton.Enabled = !dxErrorProvider.HasErrors;
                 };
+            // Mono's BindingSource raises no CurrentItemChanged for an edit, so every editor's change validates as well.
+            foreach (var edit in new[] { userNameTextEdit, firstNameTextEdit, lastNameTextEdit, emailTextEdit, passwordTextEdit, confirmPasswordTextEdit })
+                edit.EditValueChanged += delegate(object sender, EventArgs e) { dxErrorProvider.UpdateBinding(); acceptSimpleButton.Enabled = !dxErrorProvider.HasErrors; };
             Log.Trace("Add bindings to DataSource");
             // The record is added only after the bindings and the CurrentItemChanged handler are
             // in place, so its first current-item change already refreshes the errors and the
