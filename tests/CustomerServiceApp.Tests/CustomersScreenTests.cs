@@ -9,10 +9,12 @@ namespace CustomerServiceApp.Tests
 
     using DevExpress.Xpo;
     using DevExpress.XtraBars;
+    using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Grid;
 
     using Drarovio.Persistence.Management;
 
+    using PersistenceModel.Content.Courses;
     using PersistenceModel.Management.MasterData;
 
     using Sfb.App.CustomerService;
@@ -24,29 +26,65 @@ namespace CustomerServiceApp.Tests
     using Xunit;
 
     /// <summary>The screens of users and security roles, opened through the main window on seeded data.</summary>
-    public class CustomersScreenTests : TestStore
+    public partial class CustomersScreenTests : TestStore, IDisposable
     {
+        private readonly int userOid;
+
+        /// <summary>A user of a company, a supervisor and a course beside the seeded administrator.</summary>
         public CustomersScreenTests()
         {
             using (var uow = new UnitOfWork())
             {
                 BasePersistentObject.CurrentUser = uow.GetObjectByKey<Customer>(1);
+                var company = new CustomerGroup(uow) { Company = "Shipping Ltd" };
+                var user = new Customer(uow) { Principal = "jdoe", Firstname = "Jane", Surname = "Doe", Email = "jane.doe@localhost", City = "Hamburg", CustomerGroup = company };
+                new Customer(uow) { Principal = "ssuper", Firstname = "Sam", Surname = "Super", IsSupervisor = true };
+                new Course(uow) { ContentName = "Radar Operation", Duration = 30 };
+                uow.CommitChanges();
+                userOid = user.Oid;
             }
+        }
+
+        void IDisposable.Dispose()
+        {
+            MainForm.Instance.Close();
+            Dispose();
         }
 
         private static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
         }
 
-        /// <summary>Answers each modal window that opens meanwhile with the handler; returns what the action returned.</summary>
+        /// <summary>
+        /// Answers each modal window that opens meanwhile with the handler; one still open after
+        /// five seconds is closed and fails the test.
+        /// </summary>
         private static void Answering(Action<Form> answer, Action action)
         {
+            var ticks = 0;
+            var stuck = false;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
-                    answer(form);
+                var open = Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList();
+                ticks = open.Count == 0 ? 0 : ticks + 1;
+                foreach (var form in open)
+                {
+                    if (ticks > 100)
+                    {
+                        stuck = true;
+                        form.Close();
+                    }
+                    else
+                        answer(form);
+                }
             };
             timer.Start();
             try
@@ -57,14 +95,20 @@ namespace CustomerServiceApp.Tests
             {
                 timer.Dispose();
             }
+            Assert.False(stuck, "A dialog was left unanswered");
         }
 
-        /// <summary>Presses the button with this text on a message box.</summary>
         private static void Press(Form form, string text)
         {
-            var button = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", string.Empty) == text);
-            if (button != null)
+            var button = form.Controls.Find(text, true).OfType<Button>().FirstOrDefault()
+                         ?? form.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", string.Empty) == text);
+            if (button != null && button.Enabled)
                 button.PerformClick();
+        }
+
+        private static void Enter(Form form, string editor, object value)
+        {
+            ((BaseEdit)form.Controls.Find(editor, true)[0]).EditValue = value;
         }
 
         [Fact]
@@ -80,7 +124,6 @@ namespace CustomerServiceApp.Tests
                 Field<BarButtonItem>(form, "initSecurityPermissionsBarButtonItem").PerformClick();
                 var groups = Field<GridView>(form, "availableGroupsGridView");
                 Assert.True(groups.DataRowCount > 0);
-                var group = groups.GetRow(0) as SecurityPermissionGroup;
 
                 roles.FocusedRowHandle = 0;
                 roles.ClearSelection();
