@@ -7,28 +7,17 @@ using CustomerServiceApp.Interfaces.Trainings;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using PersistenceModel;
-using PersistenceModel.Management.Actor;
 using PersistenceModel.Management.Commercial;
 using PersistenceModel.Management.Location;
-using PersistenceModel.Management.Security;
-using PersistenceModel.Management.Training;
-using Sfb.Persistence.Forms.AddressEditor;
-using Sfb.Shared.Data.Interfaces;
 using Sfb.Shared.Forms;
-using Sfb.Shared.Forms.Elements.View;
-using Sfb.Shared.Forms.Events.Args;
 using Sfb.Shared.Forms.Interfaces;
 using Sfb.Shared.Security;
-using Sfb.Shared.Validation;
-using Sfb.Shared.VesselTraining.Data;
-using Sfb.Shared.VesselTraining.Data.Interfaces;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using PersistenceManager = PersistenceAccessOidspaceModel.PersistenceManager;
 
 
 namespace CustomerServiceApp.ContentDetailControls
@@ -319,6 +308,7 @@ namespace CustomerServiceApp.ContentDetailControls
                     this.BillingAddressOidSpinEdit.Size = new System.Drawing.Size(287, 20);
                     this.BillingAddressOidSpinEdit.StyleController = this.additionalDetailsLayoutControl;
                     this.BillingAddressOidSpinEdit.TabIndex = 45;
+                    this.billingAddressesXpCollection.DeleteObjectOnRemove = true;
                     this.billingAddressesXpCollection.ObjectType = typeof(PersistenceModel.Management.Location.Address);
                     this.billingAddressesXpCollection.Session = this.unitOfWork;
                     this.BillingAddressLastModifiedByTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.billingAddressesXpCollection, "LastModifiedByUser", true));
