@@ -123,7 +123,7 @@ namespace CustomerServiceApp.ContentDetailControls
             // Restricts the assigned tasks to those of the given test. The property path is built
             // from lambdas so that renaming a property updates the filter.
             assignedTasksXpServerCollectionSource.FixedFilterCriteria = new BinaryOperator(
-                string.Format("{0}.{1}", BasePersistentObject.PropertyName((AssignedTask a) => a.Test), BasePersistentObject.PropertyName((AssignedTask a) => a.Test.Oid)),
+                BasePersistentObject.PropertyName((AssignedTask a) => a.Test.Oid),
                 oid);
         }
 
@@ -652,7 +652,7 @@ namespace CustomerServiceApp.ContentDetailControls
             var test = unitOfWork.GetObjectByKey<Test>(CurrentObjectOid);
             Training training = test != null ? test.Training : null;
 
-            TrainingHelper.SendHardcopyInvoiceMail(training);
+            TrainingHelper.SendHardcopyTrackingMail(training);
         }
 
         #endregion

@@ -6,15 +6,8 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Xpo;
 using Sfb.Shared.Forms.Interfaces;
-using Sfb.PersistenceModel.Management.Certification;
 using CustomerServiceApp.Interfaces;
 using Sfb.Shared.Forms.Data;
-using Sfb.Shared.Forms.Data.CriteriaOperators;
-using CustomerServiceApp.Mediation.Searching;
-using Sfb.PersistenceModel;
-using Sfb.PersistenceModel.Management;
-using Sfb.PersistenceModel.Management.Identification;
-using Sfb.PersistenceModel.Vessel;
 
 
 namespace CustomerServiceApp.ContentDetailControls

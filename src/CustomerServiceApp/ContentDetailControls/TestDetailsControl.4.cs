@@ -5,20 +5,9 @@ using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.Xpo;
-using Sfb.Shared.ControlLibrary;
-using Sfb.Shared.Email;
-using Sfb.Shared.Forms.Content;
-using Sfb.Shared.Forms.Mail;
-using Sfb.Shared.Forms.Reporting;
 using Sfb.Shared.Security;
-using Sfb.Shared.Forms.Data.GeneratedCode;
 using Sfb.Shared.Forms;
 
-using Sfb.Shared.Reporting;
-using Sfb.Shared.VesselTraining.Data;
-using Sfb.Shared.VesselTraining.Data.GeneratedCode;
-using Sfb.Persistence.Process;
-using CustomerServiceApp.GenericListControls;
 using CustomerServiceApp.Interfaces;
 using DevExpress.Utils.Extensions;
 

@@ -4,7 +4,6 @@ using CustomerServiceApp.ControlBase;
 using CustomerServiceApp.Interfaces;
 using Sfb.App.CustomerService.ContentProcessControls;
 using DevExpress.Xpo;
-using LinqToXPO;
 using PersistenceModel.Management.Certification;
 using PersistenceModel.Management.MasterData;
 using Sfb.Shared.Forms;
@@ -304,18 +303,6 @@ namespace CustomerServiceApp.ContentDetailControls
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup40;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup41;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem32;
-
-        #region -- property --
-        /// <summary>
-        /// Public capability flags for certificate, certification-process and export actions.
-        /// LockData resets all five to false.
-        /// </summary>
-        public bool CanIssueAndSendCertificate { get; set; }
-        public bool CanCertificationProcess { get; set; }
-        public bool CanSendCertificate { get; set; }
-        public bool CanExportTestDefinition { get; set; }
-        public bool CanDisplayCertificate { get; set; }
-        #endregion
 
         #region -- constructor --
         /// <summary>

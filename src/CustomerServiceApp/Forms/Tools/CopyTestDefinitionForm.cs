@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraSplashScreen;
 
-using Sfb.Persistence.Model;
 using Sfb.Shared.Forms;
 
 namespace CustomerServiceApp.Forms.Tools
