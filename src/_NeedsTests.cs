@@ -1,7 +1,6 @@
 namespace CustomerServiceApp.Interfaces
 {
-    using System.Reflection;
-    using System.Runtime.ExceptionServices;
+    using CustomerServiceApp.ContentDetailControls;
 
     using DevExpress.Data.Filtering;
 
@@ -16,21 +15,44 @@ namespace CustomerServiceApp.Interfaces
         /// <summary>Displays the certificates the criteria select, where the container takes criteria.</summary>
         public static void DisplayCertificate(this ICertificateExportableContainer container, bool signed, CriteriaOperator criteria)
         {
-            var withCriteria = container.GetType().GetMethod("DisplayCertificate", new[] { typeof(bool), typeof(CriteriaOperator) });
-            if (withCriteria == null)
+            var testDetails = container as TestDetailsControl;
+            if (testDetails != null)
+            {
+                testDetails.DisplayCertificate(signed, criteria);
+            }
+            else
             {
                 container.DisplayCertificate(signed);
+            }
+        }
+    }
+}
+
+namespace CustomerServiceApp.ContentOverviewControls
+{
+    using System;
+
+    /// <summary>
+    /// To fold into BaseOverviewSplitContainerControl: this screen hands its grid and details
+    /// control to the base in its designer-wired Load handler, which runs after Control_Load; so
+    /// the details control gets the controller, and shows the focused row, only after that.
+    /// </summary>
+    public partial class TestsOverviewControl
+    {
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (Sfb.Shared.Forms.ControlBase.IsDesignMode(this) || DetailsControl == null)
+            {
                 return;
             }
 
-            try
+            if (DetailsControl.MainFormController == null)
             {
-                withCriteria.Invoke(container, new object[] { signed, criteria });
+                DetailsControl.MainFormController = MainFormController;
             }
-            catch (TargetInvocationException exception)
-            {
-                ExceptionDispatchInfo.Capture(exception.InnerException).Throw();
-            }
+
+            DisplayRowDetails(GetOidFromRowHandle(MainGridView.FocusedRowHandle));
         }
     }
 }
