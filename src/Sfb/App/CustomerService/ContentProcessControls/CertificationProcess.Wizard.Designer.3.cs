@@ -23,7 +23,6 @@ namespace Sfb.App.CustomerService.ContentProcessControls
     using DevExpress.XtraRichEdit.API.Native;
     using DevExpress.XtraWizard;
     using Sfb.Shared;
-    using Sfb.Shared.Common;
 
     /// <summary>
     /// Part 5

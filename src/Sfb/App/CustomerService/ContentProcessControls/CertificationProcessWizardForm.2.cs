@@ -28,22 +28,15 @@ using DevExpress.XtraRichEdit.Fields;
 using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraWizard;
 using DevExpress.Xpo;
-using Drarovio.Persistence.Address;
 using Drarovio.Persistence.Management.Certification;
 using Sfb.App.CustomerService.ContentProcessControls.Helpers;
-using Sfb.Peristence.Management.Certification;
 using Sfb.Persistence.Base;
-using Sfb.Persistence.Management;
 using Sfb.Shared.Configuration;
 using Sfb.Shared.Forms;
 using Sfb.Shared.Forms.Interfaces;
-using Sfb.Shared.Forms.ShareControls;
 using Sfb.Shared.Logging;
 
-using Resources = Sfb.App.CustomerService.Properties.Resources;
-using Sfb.Shared.Forms.Reporting;
 using PersistenceModel.Management.Certification;
-using PersistenceModel.Persistent.Management.Users;
 using PersistenceModel.Management;
 
 namespace Sfb.App.CustomerService.ContentProcessControls
@@ -56,13 +49,6 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 
         #region private readonly Log Log = Log.GetLog<CertificationProcessWizardForm>();
         private readonly Log Log = Log.GetLog<CertificationProcessWizardForm>();
-        #endregion
-
-        #region public CertificationProcessWizardForm()
-        public CertificationProcessWizardForm()
-        {
-            InitializeComponent();
-        }
         #endregion
 
         #region Init

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraWizard;
 using Sfb.App.CustomerService.Properties;
-using Sfb.Persistence.Model;
 using Sfb.Shared.Forms;
 using Sfb.Shared.Forms.Data;
 using Sfb.Shared.Forms.Interfaces;

@@ -8,7 +8,6 @@ using CommonFormsLib.Localization;
 using DevExpress.Xpo;
 using Sfb.Shared.Configuration;
 using Sfb.Shared.Forms.Interfaces;
-using Sfb.Shared.Reporting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 
@@ -662,58 +661,6 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 		{
 			this.Save_TestDetailsTestData();
 		}
-
-		private void TestDetailsRecalculateTestSimpleButton_Click(object sender, System.EventArgs e)
-		{
-
-			try
-			{
-				#region trace
-				Sfb.Shared.Logger.MLog.MTrace();
-
-				#endregion trace
-
-				#region Recalculate ScorePossible
-				// Each task is saved on its own before the totals run.
-				// CalculateTestTaskResultTotals receives only the Oid of the totals record, not
-				// the changed tasks in memory.
-				foreach (PersistenceModel.Management.Certification.Task task in this.test.Tasks)
-				{
-					// ScorePossible is the configured score per task minus the image-scale
-					// penalty. The two scales are added before the int cast, so only their sum is
-					// truncated. For example, with 10 per task, a penalty of 2 and scales of 1.5
-					// and 1.0, the sum 2.5 becomes 2 and the task gets 10 - 2 * 2 = 6. Nothing
-					// here keeps the result at or above zero, so large scales give a negative
-					// score.
-					task.ScorePossible = config.DefaultScorePerTask - config.DefaultPenaltyPerTaskImageScale * ((int)(task.Image1Scale + task.Image2Scale));
-					task.Save();
-				}
-				#endregion Recalculate ScorePossible
-				#region Recalculate result totals
-				// Only the first totals record is recalculated. First() throws on an empty
-				// TestResults_Totals; the catch reports it and the reload below is skipped, while
-				// the task scores already saved stay saved.
-				PersistenceModel.Management.Certification.Task.CalculateTestTaskResultTotals(this.test.TestResults_Totals.First().Oid);
-				#endregion Recalculate result totals
-				testXpCollection.Reload();
-				#region trace
-			}
-			catch (System.Exception ex)
-			{
-				Sfb.Shared.Logger.MLog.MReportThrowException(ex);
-				// Report exception only on to be handled exceptions, otherwise final handlers will throw double handled exceptions
-				if (!Sfb.Shared.Logger.MLog.MIsExceptionDoubleHandled(ex))
-				{
-					Sfb.Shared.Logger.MLog.MReportException(ex);
-				}
-			}
-			finally
-			{
-
-				Sfb.Shared.Logger.MLog.MTraceExit();
-			}
-			#endregion trace
-		}
 		#endregion wizardNavigationTestDetailsTest
 		#endregion wizardNavigationTestDetails
 		#region wizardNavigationTestDetailsStatus
@@ -907,7 +854,7 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 				#endregion trace
 				// The cast throws for a focused row of another type. The catch then clears both
 				// memos, the same as for an empty grid.
-				var data = (PersistenceModel.Management.Certification.CertificationReason)this.certificationReasonGridView.GetFocusedRow();
+				var data = (Drarovio.Persistence.Management.Certification.CertificationReason)this.certificationReasonGridView.GetFocusedRow();
 
 				// With no focused row, for example an empty reason list, both memos are cleared so
 				// no earlier reason stays visible.
@@ -1035,46 +982,6 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 		}
 		#endregion eventsMethods
 		#region methods
-		/// <summary>
-		/// Validates and saves the welcome-page data when that page is left. Other pages move on
-		/// without checks.
-		/// </summary>
-		private void wizardControl_NextClick(object sender, DevExpress.XtraWizard.WizardCommandButtonClickEventArgs e)
-		{
-			#region trace
-			try
-			{
-				Sfb.Shared.Logger.MLog.MTrace();
-
-				#endregion trace
-				// Only leaving the welcome page is checked. Exact type comparison means a page
-				// class derived from WelcomeWizardPage would not match. When the save refuses, the
-				// wizard stays on the welcome page and Handled stops the default navigation.
-				if (e.Page.GetType() == new DevExpress.XtraWizard.WelcomeWizardPage().GetType())
-				{
-					if (!this.wizardPageNavigationLeave_Info_Save())
-					{
-						e.Page = this.welcomeWizardPage;
-						e.Handled = true;
-					}
-				}
-				#region trace
-			}
-			catch (System.Exception ex)
-			{
-				Sfb.Shared.Logger.MLog.MReportThrowException(ex);
-				if (!Sfb.Shared.Logger.MLog.MIsExceptionDoubleHandled(ex))
-				{
-					Sfb.Shared.Logger.MLog.MReportException(ex);
-				}
-
-				// Unlike the other handlers, this one also shows the exception text to the
-				// operator.
-				XtraMessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK);
-			}
-			#endregion trace
-		}
-
 
 		/// <summary>
 		/// Traces only; choosing an action here changes nothing.
@@ -1229,7 +1136,7 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 						// Trainee property, with 0 as the fallback.
 						if (this.UserDetailsCommentMemoEdit.Text != "")
 						{
-							Sfb.Shared.Logger.MLog.File(Sfb.Shared.Logger.LogType.CommentFile, this.UserDetailsCommentMemoEdit.Text + "\rBearbeitung von Benutzer: " + this.unitOfWork.FindObject<PersistenceModel.Management.MasterData.Customer>(Sfb.Shared.Logger.MLog.HandleWithNullCheck(PersistenceModel.Management.Certification.Test.GetPropertyValueByPropertyName<long>(this.test, "Trainee", 0), 0)).GetCustomerNumber() + ", durch Benutzer: " + ((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).Person.Customer.GetCustomerNumber(), true);
+							Sfb.Shared.Logger.MLog.File(Sfb.Shared.Logger.LogType.CommentFile, this.UserDetailsCommentMemoEdit.Text + "\rBearbeitung von Benutzer: " + this.unitOfWork.GetObjectByKey<PersistenceModel.Management.MasterData.Customer>(Sfb.Shared.Logger.MLog.HandleWithNullCheck(PersistenceModel.Management.Certification.Test.GetPropertyValueByPropertyName<long>(this.test, "Trainee", 0), 0)).GetCustomerNumber() + ", durch Benutzer: " + ((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).Person.Customer.GetCustomerNumber(), true);
 							// Focus returns to the comment memo after the entry is written.
 							this.UserDetailsCommentMemoEdit.Select();
 						}
@@ -1686,7 +1593,7 @@ Done!
 				// Saving user details
 				#region Save certification data
 				#region Save userdata
-				this.test.User = this.unitOfWork.FindObject<PersistenceModel.Management.MasterData.User>(Sfb.Shared.Logger.MLog.HandleWithNullCheck(this.test.GetPropertyValueByPropertyName<object>(this.test, "Trainee_DataSource"), 0));
+				this.test.User = this.unitOfWork.GetObjectByKey<PersistenceModel.Management.MasterData.User>(Sfb.Shared.Logger.MLog.HandleWithNullCheck(this.test.GetPropertyValueByPropertyName<object>(this.test, "Trainee_DataSource"), 0));
 				#endregion Save userdata
 				#region Save other certification data
 				// As in the password-confirmed save, the comment and ID status are left untouched
@@ -1772,6 +1679,7 @@ Done!
 				// BeginUpdate and EndUpdate keep the layout control from recalculating after each
 				// property set below.
 				this.CertificatePreviewLayoutControl.BeginUpdate();
+				this.CertificatePreviewLayoutControl.Controls.Remove(this.CertificatePreviewPrintControl);
 				this.CertificatePreviewPrintControl = new DevExpress.XtraPrinting.Control.PrintControl();
 				this.CertificatePreviewPrintControl.AutoZoom.BestFitZoomFactor = 2F;
 				this.CertificatePreviewLayoutControl.Controls.Add(this.CertificatePreviewPrintControl);
@@ -1786,6 +1694,7 @@ Done!
 				this.CertificatePreviewPrintControl.ReadOnly = false;
 				this.CertificatePreviewPrintControl.Size = new System.Drawing.Size(790, 798);
 				this.CertificatePreviewPrintControl.TabIndex = 5;
+				this.layoutControlItem40.Control = this.CertificatePreviewPrintControl;
 				this.CertificatePreviewLayoutControl.EndUpdate();
 				#region trace
 			}
