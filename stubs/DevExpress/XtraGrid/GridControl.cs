@@ -237,6 +237,8 @@ namespace DevExpress.XtraGrid
                 if (index >= 0 && manager.Position != index)
                     manager.Position = index;
             }
+            else
+                DevExpress.Xpo.ListMemberCurrency.MoveTo(BindingContext, dataSource, dataMember, view.GetFocusedRow());
             if (IsHandleCreated && !initializing && CurrentDetailView != detail.View)
                 ScheduleRender(false, true);
         }
@@ -629,6 +631,10 @@ namespace DevExpress.XtraGrid
                 catch (InvalidOperationException)
                 {
                     // The grid refuses to move its current cell while it is not shown.
+                }
+                catch (ArgumentOutOfRangeException)
+                {
+                    // Mono's grid, not created yet, still leaves the current row of its former rows.
                 }
                 finally
                 {
