@@ -82,20 +82,30 @@ namespace CustomerServiceApp.Tests
             Find<RadioGroup>(wizard, radioGroup).EditValue = value;
         }
 
-        /// <summary>Clicks Next (Finish on the last page); the password dialog that opens gets <paramref name="password"/>, or Cancel.</summary>
+        /// <summary>
+        /// Clicks Next (Finish on the last page); the password dialog that opens gets
+        /// <paramref name="password"/> (Cancel when it is refused), any other window fails the test.
+        /// </summary>
         private static void Next(Form wizard, string password = null)
         {
+            string unexpected = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var dialog = Application.OpenForms.OfType<EnterPasswordDialog>().FirstOrDefault(d => d.Visible);
-                if (dialog == null)
-                    return;
-                timer.Stop();
-                dialog.Controls.Find("passwordTextBox", true)[0].Text = password;
-                ((Button)dialog.Controls.Find("okButton", true)[0]).PerformClick();
-                if (dialog.Visible)
-                    ((Button)dialog.Controls.Find("cancelButton", true)[0]).PerformClick();
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f != wizard).ToList())
+                {
+                    var dialog = form as EnterPasswordDialog;
+                    if (dialog == null)
+                    {
+                        unexpected = unexpected ?? form.Controls.Cast<Control>().Aggregate(form.Text, (text, c) => text + " " + c.Text);
+                        form.Close();
+                        continue;
+                    }
+                    dialog.Controls.Find("passwordTextBox", true)[0].Text = password;
+                    ((Button)dialog.Controls.Find("okButton", true)[0]).PerformClick();
+                    if (dialog.DialogResult != DialogResult.OK)
+                        ((Button)dialog.Controls.Find("cancelButton", true)[0]).PerformClick();
+                }
             };
             timer.Start();
             try
@@ -109,6 +119,7 @@ namespace CustomerServiceApp.Tests
             {
                 timer.Dispose();
             }
+            Assert.Null(unexpected);
         }
 
         /// <summary>Welcome, user details and test details of a run whose checks pass.</summary>
@@ -132,15 +143,28 @@ namespace CustomerServiceApp.Tests
         #endregion
 
         [Fact]
-        public void TheWizardOpensFromTheMainWindowOnItsWelcomePage()
+        public void TheWizardOpensForATestFromTheMainWindowOnItsWelcomePage()
         {
             var main = MainForm.Instance;
             main.Show();
-            main.ExecuteDisplayForm<CertificationProcessWizardForm>("Certification Process");
-            var wizard = Application.OpenForms.OfType<CertificationProcessWizardForm>().Single();
-            Assert.Same(main, wizard.MainFormController);
-            Assert.Equal("welcomeWizardPage", Page(wizard).Name);
-            wizard.Close();
+            using (var uow = Session)
+            using (var wizard = new CertificationProcessWizardForm())
+            {
+                wizard.Init(StoredTest(uow));
+                string shown = null;
+                var timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    timer.Stop();
+                    shown = Page(wizard).Name + ": " + Find<TextEdit>(wizard, "WelcomePageTrainingCustomerSurnameTextEdit").Text;
+                    wizard.Close();
+                };
+                timer.Start();
+                Assert.Equal(DialogResult.Cancel, main.ShowDialog(wizard));
+                timer.Dispose();
+                Assert.Same(main, wizard.MainFormController);
+                Assert.Equal("welcomeWizardPage: Doe", shown);
+            }
             main.Close();
         }
 

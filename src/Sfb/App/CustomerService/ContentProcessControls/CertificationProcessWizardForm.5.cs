@@ -260,7 +260,7 @@ namespace Sfb.App.CustomerService.ContentProcessControls
             }
             AppendText(summary, UserDetailsCommentMemoEdit.Text, RevocationReasonCommentMemoEdit.Text, CourseAndCertificateDetailsCommentMemoEdit.Text, CertificatePreviewCommentMemoEdit.Text);
 
-            CertificationSummaryMemoEdit.EditValue = summary.ToString().TrimEnd();
+            test.CertificationSummary = summary.ToString().TrimEnd();
         }
 
         /// <summary>
