@@ -118,7 +118,7 @@ namespace Sfb.App.CustomerService.ContentProcessControls
         /// </summary>
         private bool CourseCertificateDetailsWizardPage_Next()
         {
-            Log.Debug("Course and Certificate Details Page Cmpleted, invoke Next Action");
+            Log.Debug("Course and Certificate Details Page Completed, invoke Next Action");
             switch (Convert.ToInt32(CourseAndCertificateDetailsActionRadioGroup.EditValue))
             {
                 case 1:
@@ -212,7 +212,7 @@ namespace Sfb.App.CustomerService.ContentProcessControls
         /// </summary>
         private bool CertificatePreviewWizardPage_Next()
         {
-            Log.Debug("Certificate Preview Page Cmpleted, invoke Next Action");
+            Log.Debug("Certificate Preview Page Completed, invoke Next Action");
             switch (Convert.ToInt32(CertificatePreviewActionRadioGroup.EditValue))
             {
                 case 1:
@@ -270,7 +270,7 @@ namespace Sfb.App.CustomerService.ContentProcessControls
         /// </summary>
         private void CertificationSummary_Next()
         {
-            Log.Debug("Certification Summary Page Cmpleted, save the result");
+            Log.Debug("Certification Summary Page Completed, save the result");
             string result;
             if (certificateConfirmed)
             {

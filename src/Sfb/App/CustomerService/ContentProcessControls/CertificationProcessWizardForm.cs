@@ -1683,7 +1683,6 @@ Done!
 				this.CertificatePreviewPrintControl = new DevExpress.XtraPrinting.Control.PrintControl();
 				this.CertificatePreviewPrintControl.AutoZoom.BestFitZoomFactor = 2F;
 				this.CertificatePreviewLayoutControl.Controls.Add(this.CertificatePreviewPrintControl);
-				// Dock None with the fixed 790 by 798 size keeps the preview at that size.
 				this.CertificatePreviewPrintControl.Dock = System.Windows.Forms.DockStyle.None;
 				this.CertificatePreviewPrintControl.IsMetric = true;
 				this.CertificatePreviewPrintControl.Location = new System.Drawing.Point(0, 0);
