@@ -6,6 +6,7 @@ namespace DevExpress.Xpo
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Linq;
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
@@ -27,14 +28,65 @@ namespace DevExpress.Xpo
             this.parent = parent;
         }
 
-        /// <summary>The currency of the data member when it begins with a list member of the parent's objects; otherwise null.</summary>
+        /// <summary>
+        /// The currency of the data member when it begins with a list member of the parent's
+        /// objects, or with a member the parent does not know yet (its class is set later); null
+        /// for a path of references.
+        /// </summary>
         public static CurrencyManager For(CurrencyManager parent, string dataMember)
         {
             var path = dataMember.Split('.');
             var property = parent.GetItemProperties().Find(path[0], true);
-            if (property == null || !typeof(IList).IsAssignableFrom(property.PropertyType))
+            if (property != null && !typeof(IList).IsAssignableFrom(property.PropertyType))
                 return null;
-            return Currencies.GetValue(parent, p => new ListMemberCurrency(p)).Get(property, path);
+            var currency = Currencies.GetValue(parent, p => new ListMemberCurrency(p));
+            return property == null ? currency.Later(path) : currency.Get(property, path);
+        }
+
+        /// <summary>A one-object list holding the path's object of the parent's current object, its members looked up as it is followed.</summary>
+        private CurrencyManager Later(string[] path)
+        {
+            var key = "?" + string.Join(".", path);
+            CurrencyManager manager;
+            if (related.TryGetValue(key, out manager))
+                return manager;
+            var mirror = new BindingList<object>();
+            var source = new BindingSource(mirror, string.Empty);
+            INotifyPropertyChanged watched = null;
+            PropertyChangedEventHandler changed = (sender, e) => source.ResetItem(0);
+            EventHandler follow = (sender, e) =>
+            {
+                object value = parent.Position >= 0 && parent.Position < parent.Count ? parent.Current : null;
+                Type type = null;
+                var properties = parent.GetItemProperties();
+                foreach (var name in path)
+                {
+                    var member = properties == null ? null : properties.Find(name, true);
+                    type = member == null ? null : member.PropertyType;
+                    properties = type == null ? null : TypeDescriptor.GetProperties(type);
+                    var instanceMember = value == null ? null : TypeDescriptor.GetProperties(value).Find(name, true);
+                    value = instanceMember == null ? null : instanceMember.GetValue(value);
+                }
+                if (value == null && type != null)
+                    value = mirror.Count == 1 && type.IsInstanceOfType(mirror[0]) && !(mirror[0] is XPObject && ((XPObject)mirror[0]).Session != null) ? mirror[0] : Blank(type);
+                if (mirror.Count == 1 && ReferenceEquals(mirror[0], value) || mirror.Count == 0 && value == null)
+                    return;
+                if (watched != null)
+                    watched.PropertyChanged -= changed;
+                watched = value as INotifyPropertyChanged;
+                if (watched != null)
+                    watched.PropertyChanged += changed;
+                mirror.Clear();
+                if (value != null)
+                    mirror.Add(value);
+            };
+            parent.PositionChanged += follow;
+            parent.CurrentChanged += follow;
+            parent.ItemChanged += (sender, e) => follow(sender, e);
+            follow(this, EventArgs.Empty);
+            manager = BindingRefresh.Of(source);
+            related.Add(key, manager);
+            return manager;
         }
 
         private CurrencyManager Get(PropertyDescriptor listProperty, string[] path)
@@ -138,21 +190,21 @@ namespace DevExpress.Xpo
     }
 
     /// <summary>
-    /// Reads the bound values again when the current object of a list changes, as .NET's bindings do
-    /// by themselves and Mono's do not.
+    /// Tells a list's currency that one of its objects changed, as .NET's does by itself and Mono's
+    /// does only while editing: its ItemChanged is raised and its bindings read their values again.
     /// </summary>
     internal static class BindingRefresh
     {
+        private static readonly MethodInfo OnItemChanged = typeof(CurrencyManager).GetMethod("OnItemChanged", BindingFlags.Instance | BindingFlags.NonPublic);
+
         /// <summary>The source's currency, whose bindings follow changes of its current object.</summary>
         public static CurrencyManager Of(BindingSource source)
         {
             var manager = source.CurrencyManager;
             source.ListChanged += (sender, e) =>
             {
-                if (e.ListChangedType != ListChangedType.ItemChanged || e.NewIndex >= 0 && e.NewIndex != manager.Position)
-                    return;
-                foreach (var binding in manager.Bindings.Cast<Binding>().ToList())
-                    binding.ReadValue();
+                if (e.ListChangedType == ListChangedType.ItemChanged)
+                    OnItemChanged.Invoke(manager, new object[] { Activator.CreateInstance(typeof(ItemChangedEventArgs), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { e.NewIndex }, null) });
             };
             return manager;
         }

@@ -319,8 +319,8 @@ namespace DevExpress.XtraGrid
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            mainDirty = detailDirty = true;
-            Render();
+            // Rows are shown (and their styles asked for) once the handles are made, as painting does.
+            ScheduleRender(true, true);
         }
 
         protected override void OnContextMenuStripChanged(EventArgs e)
