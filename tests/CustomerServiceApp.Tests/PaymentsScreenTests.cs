@@ -29,6 +29,7 @@ namespace CustomerServiceApp.Tests
         private readonly int companyOid;
         private readonly int courseOid;
         private readonly int definitionOid;
+        private readonly int countryOid;
 
         public PaymentsScreenTests()
         {
@@ -47,6 +48,7 @@ namespace CustomerServiceApp.Tests
                 companyOid = company.Oid;
                 courseOid = course.Oid;
                 definitionOid = definition.Oid;
+                countryOid = country.Oid;
             }
         }
 
@@ -65,6 +67,14 @@ namespace CustomerServiceApp.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+
+        /// <summary>Gives the editor a value and leaves it, as the user does, so that its binding writes the value.</summary>
+        private static void Enter(BaseEdit edit, object value)
+        {
+            edit.EditValue = value;
+            foreach (Binding binding in edit.DataBindings)
+                binding.WriteValue();
         }
 
         /// <summary>Runs the action while each modal window that opens is answered with the button of this text (or the first one it has).</summary>
@@ -124,7 +134,7 @@ namespace CustomerServiceApp.Tests
                 Assert.Equal(1, Field<SpinEdit>(form, "packageQuantitySpinEdit").Value);
 
                 // Yes to the summary, then Cancel (close the form) to the question for another payment.
-                Answering(f => new[] { "Cancel", "Yes" }, () => Field<BarButtonItem>(form, "createPaymentBarButtonItem").PerformClick());
+                Answering(f => new[] { "Cancel", "Yes", "OK" }, () => Field<BarButtonItem>(form, "createPaymentBarButtonItem").PerformClick());
                 Assert.False(form.Visible);
             });
 
@@ -154,7 +164,7 @@ namespace CustomerServiceApp.Tests
                 Field<BarButtonItem>(form, "addPackageBarButtonItem").PerformClick();
                 Pump(800);
 
-                Answering(f => new[] { "Cancel", "Yes" }, () => Field<BarButtonItem>(form, "createPaymentBarButtonItem").PerformClick());
+                Answering(f => new[] { "Cancel", "Yes", "OK" }, () => Field<BarButtonItem>(form, "createPaymentBarButtonItem").PerformClick());
             });
 
             using (var check = new UnitOfWork())
@@ -168,6 +178,35 @@ namespace CustomerServiceApp.Tests
                 Assert.Equal(5, package.Quantity);
                 Assert.Equal(companyOid, package.UsedByCompany.Oid);
                 Assert.Equal(400.0, payment.Total, 2);
+            }
+        }
+
+        [Fact]
+        public void NewBillingAddressOfAPersonalOrderStaysWithTheCustomer()
+        {
+            WithNewPaymentForm((form, uow) =>
+            {
+                var admin = uow.GetObjectByKey<Customer>(1);
+                Field<BarEditItem>(form, "orderedBySelectorBarEditItem").EditValue = admin;
+                Field<BarEditItem>(form, "orderedForPersonalBarEditItem").EditValue = admin;
+                Field<BarButtonItem>(form, "newBillingAddressBarButtonItem").PerformClick();
+                Enter(Field<TextEdit>(form, "billingAddressName1TextEdit"), "Admin");
+                Enter(Field<TextEdit>(form, "billingAddressStreetTextEdit"), "Dock 3");
+                Enter(Field<TextEdit>(form, "billingAddressCityTextEdit"), "Kiel");
+                Field<LookUpEdit>(form, "billingAddressCountryLookUpEdit").EditValue = uow.GetObjectByKey<Country>(countryOid);
+                Field<BarEditItem>(form, "courseSelectionBarEditItem").EditValue = uow.GetObjectByKey<Course>(courseOid);
+                Field<BarButtonItem>(form, "addPackageBarButtonItem").PerformClick();
+                Pump(800);
+
+                Answering(f => new[] { "Cancel", "Yes", "OK" }, () => Field<BarButtonItem>(form, "createPaymentBarButtonItem").PerformClick());
+            });
+
+            using (var check = new UnitOfWork())
+            {
+                Assert.Equal("Kiel", new XPCollection<Payment>(check, null).Single().Address.City);
+                var address = check.GetObjectByKey<Customer>(1).BillingAddresses.Single();
+                Assert.Equal("Dock 3", address.Street);
+                Assert.Equal(countryOid, address.Country.Oid);
             }
         }
     }
