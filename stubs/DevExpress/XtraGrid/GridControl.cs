@@ -319,7 +319,12 @@ namespace DevExpress.XtraGrid
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            // Rows are shown (and their styles asked for) once the handles are made, as painting does.
+            mainDirty = detailDirty = true;
+            // The rows show at once; their styles are asked for when they are painted (the next
+            // render), so after the control that holds the grid has loaded.
+            main.StylesDeferred = detail.StylesDeferred = true;
+            Render();
+            main.StylesDeferred = detail.StylesDeferred = false;
             ScheduleRender(true, true);
         }
 
@@ -366,6 +371,9 @@ namespace DevExpress.XtraGrid
             private Font groupFont;
             private bool updating;
             private bool hasExpander;
+
+            /// <summary>While set, rows are shown without asking for their styles.</summary>
+            public bool StylesDeferred;
 
             public Presenter(GridControl owner)
             {
@@ -551,7 +559,7 @@ namespace DevExpress.XtraGrid
                         row.Cells.Add(new DataGridViewTextBoxCell { Value = text });
                     row.DefaultCellStyle.BackColor = SystemColors.ControlLight;
                 }
-                if (gridView != null && displayRow.Kind != DisplayRowKind.GroupFooter && displayRow.Kind != DisplayRowKind.Footer)
+                if (gridView != null && !StylesDeferred && displayRow.Kind != DisplayRowKind.GroupFooter && displayRow.Kind != DisplayRowKind.Footer)
                 {
                     var appearance = gridView.GetRowAppearance(displayRow.Handle);
                     if (!appearance.BackColor.IsEmpty)
