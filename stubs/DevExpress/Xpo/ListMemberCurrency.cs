@@ -97,7 +97,9 @@ namespace DevExpress.Xpo
                 return manager;
             if (path.Length == 1)
             {
-                var itemType = ListBindingHelper.GetListItemType(listProperty.PropertyType);
+                var listType = listProperty.PropertyType;
+                var indexer = listType.GetProperty("Item", new[] { typeof(int) });
+                var itemType = listType.IsGenericType ? listType.GetGenericArguments()[0] : indexer != null ? indexer.PropertyType : typeof(object);
                 var empty = (IList)Activator.CreateInstance(typeof(BindingList<>).MakeGenericType(itemType));
                 var source = new BindingSource(empty, string.Empty);
                 BindingRefresh.Of(source);
