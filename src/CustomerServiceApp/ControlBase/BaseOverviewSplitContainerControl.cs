@@ -68,7 +68,11 @@ namespace CustomerServiceApp.ControlBase
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public XPServerCollectionSource OverviewServerCollectionSource { get; set; }
 
-        /// <summary>The control that shows the focused row; its changes to the store make the grid read again.</summary>
+        /// <summary>
+        /// The control that shows the focused row; its changes to the store make the grid read
+        /// again. One handed over after loading (by a screen's own Load handler) shows the focused
+        /// row at once.
+        /// </summary>
         protected virtual BaseDetailsControl DetailsControl
         {
             get { return detailsControl; }
@@ -77,8 +81,13 @@ namespace CustomerServiceApp.ControlBase
                 if (detailsControl != null)
                     detailsControl.DataRefreshed -= DetailsControl_DataRefreshed;
                 detailsControl = value;
-                if (detailsControl != null)
-                    detailsControl.DataRefreshed += DetailsControl_DataRefreshed;
+                if (detailsControl == null)
+                    return;
+                detailsControl.DataRefreshed += DetailsControl_DataRefreshed;
+                if (detailsControl.MainFormController == null)
+                    detailsControl.MainFormController = MainFormController;
+                if (LoadStarted && MainGridView != null)
+                    DisplayRowDetails(GetOidFromRowHandle(MainGridView.FocusedRowHandle));
             }
         }
 

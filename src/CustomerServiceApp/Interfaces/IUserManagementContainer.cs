@@ -1,5 +1,7 @@
 namespace CustomerServiceApp.Interfaces
 {
+    using DevExpress.Data.Filtering;
+
     using Sfb.Shared.Forms.Interfaces;
 
     /// <summary>The user commands of a screen that shows users.</summary>
@@ -50,6 +52,9 @@ namespace CustomerServiceApp.Interfaces
         bool CanExportTestDefinition { get; }
 
         void DisplayCertificate(bool signed);
+
+        /// <summary>Displays the certificates of the tests the criteria select.</summary>
+        void DisplayCertificate(bool signed, CriteriaOperator criteria);
 
         bool CanDisplayCertificate { get; }
 
