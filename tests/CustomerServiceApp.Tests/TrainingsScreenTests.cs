@@ -102,8 +102,8 @@ namespace CustomerServiceApp.Tests
             Assert.Equal("Radar Operation", Field<TextEdit>(details, "ContentNameTextEdit").EditValue);
             Assert.Equal("Jane Doe", Field<TextEdit>(details, "FullNameTextEdit").EditValue);
             Assert.Equal("Shipping Ltd", Field<TextEdit>(details, "CustomerCustomerGroupCompanyTextEdit").EditValue);
-            Assert.Equal(1, ((System.ComponentModel.IListSource)Field<XPServerCollectionSource>(details, "testsXpServerCollectionSource")).GetList().Count);
-            Assert.Equal(1, ((System.ComponentModel.IListSource)Field<XPServerCollectionSource>(details, "periodsXpServerCollectionSource")).GetList().Count);
+            Assert.Equal(1, Field<GridView>(details, "testsMainGridView").DataRowCount);
+            Assert.Equal(1, Field<GridView>(details, "periodsGridView").DataRowCount);
             Assert.Equal("Training for Jane Doe, Course Radar Operation", screen.ControlTitle);
             main.Close();
         }

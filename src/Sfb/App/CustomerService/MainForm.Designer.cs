@@ -22,6 +22,8 @@ namespace Sfb.App.CustomerService
             this.saveToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.refreshToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.closeToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.toolsToolStripDropDownButton = new System.Windows.Forms.ToolStripDropDownButton();
+            this.copyTestDefinitionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.navigationPanel = new System.Windows.Forms.Panel();
             this.navigationSplitter = new System.Windows.Forms.Splitter();
             this.documentTabControl = new System.Windows.Forms.TabControl();
@@ -34,7 +36,8 @@ namespace Sfb.App.CustomerService
             this.editToolStripButton,
             this.saveToolStripButton,
             this.refreshToolStripButton,
-            this.closeToolStripButton});
+            this.closeToolStripButton,
+            this.toolsToolStripDropDownButton});
             this.commandToolStrip.Name = "commandToolStrip";
             // 
             // editToolStripButton
@@ -60,6 +63,19 @@ namespace Sfb.App.CustomerService
             this.closeToolStripButton.Name = "closeToolStripButton";
             this.closeToolStripButton.Text = "Close";
             this.closeToolStripButton.Click += new System.EventHandler(this.closeToolStripButton_Click);
+            // 
+            // toolsToolStripDropDownButton
+            // 
+            this.toolsToolStripDropDownButton.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.copyTestDefinitionToolStripMenuItem});
+            this.toolsToolStripDropDownButton.Name = "toolsToolStripDropDownButton";
+            this.toolsToolStripDropDownButton.Text = "Tools";
+            // 
+            // copyTestDefinitionToolStripMenuItem
+            // 
+            this.copyTestDefinitionToolStripMenuItem.Name = "copyTestDefinitionToolStripMenuItem";
+            this.copyTestDefinitionToolStripMenuItem.Text = "Copy Test Definition";
+            this.copyTestDefinitionToolStripMenuItem.Click += new System.EventHandler(this.copyTestDefinitionToolStripMenuItem_Click);
             // 
             // navigationPanel
             // 
@@ -105,6 +121,8 @@ namespace Sfb.App.CustomerService
         private System.Windows.Forms.ToolStripButton saveToolStripButton;
         private System.Windows.Forms.ToolStripButton refreshToolStripButton;
         private System.Windows.Forms.ToolStripButton closeToolStripButton;
+        private System.Windows.Forms.ToolStripDropDownButton toolsToolStripDropDownButton;
+        private System.Windows.Forms.ToolStripMenuItem copyTestDefinitionToolStripMenuItem;
         private System.Windows.Forms.Panel navigationPanel;
         private System.Windows.Forms.Splitter navigationSplitter;
         private System.Windows.Forms.TabControl documentTabControl;

@@ -258,6 +258,11 @@ namespace Sfb.App.CustomerService
             }
         }
 
+        private void copyTestDefinitionToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CustomerServiceApp.Forms.Tools.CopyTestDefinitionForm(this).Show(this);
+        }
+
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             while (documentTabControl.TabCount > 0)

@@ -38,7 +38,8 @@ namespace Sfb.App.CustomerService.ContentDetailControls
         #endregion
 
         /// <summary>
-        /// The tests and periods lists show those of the shown training; the mails may be sent
+        /// The tests and periods lists show those of the shown training (their grids, which start
+        /// with the empty filter, show the lists as they are); the mails may be sent
         /// for a training whose hard copy was requested, the invoice mail once it has an invoice
         /// number, the tracking mail once it has a tracking number.
         /// </summary>
@@ -51,6 +52,8 @@ namespace Sfb.App.CustomerService.ContentDetailControls
             {
                 this.testsXpServerCollectionSource.FixedFilterCriteria = new BinaryOperator("Training.Oid", training.Oid);
                 this.periodsXpServerCollectionSource.FixedFilterCriteria = new BinaryOperator("Training.Oid", training.Oid);
+                this.testsMainGridView.ActiveFilterCriteria = null;
+                this.periodsGridView.ActiveFilterCriteria = null;
             }
             else
             {
