@@ -18,10 +18,10 @@ namespace CustomerServiceApp.ControlBase
 
     /// <summary>
     /// An overview screen: a grid of objects and, beside it, a details control that shows the
-    /// focused row. Double-clicking a row opens its own window.
+    /// focused row and is edited through the overview. Double-clicking a row opens its own window.
     /// </summary>
     [DesignerCategory("")]
-    public class BaseOverviewSplitContainerControl : ControlBase, IDataRefreshableContainer, IContainerBase
+    public class BaseOverviewSplitContainerControl : ControlBase, IDataRefreshableContainer, IDataEditableContainer, IContainerBase
     {
         private readonly List<object> additionalDataSources = new List<object>();
         private BaseDetailsControl detailsControl;
@@ -79,11 +79,15 @@ namespace CustomerServiceApp.ControlBase
             set
             {
                 if (detailsControl != null)
+                {
                     detailsControl.DataRefreshed -= DetailsControl_DataRefreshed;
+                    detailsControl.ContainerCapabilitiesChanged -= DetailsControl_ContainerCapabilitiesChanged;
+                }
                 detailsControl = value;
                 if (detailsControl == null)
                     return;
                 detailsControl.DataRefreshed += DetailsControl_DataRefreshed;
+                detailsControl.ContainerCapabilitiesChanged += DetailsControl_ContainerCapabilitiesChanged;
                 if (detailsControl.MainFormController == null)
                     detailsControl.MainFormController = MainFormController;
                 if (LoadStarted && MainGridView != null)
@@ -125,6 +129,35 @@ namespace CustomerServiceApp.ControlBase
         {
             RefreshData(true);
         }
+
+        private void DetailsControl_ContainerCapabilitiesChanged(object sender, EventArgs e)
+        {
+            OnContainerCapabilitiesChanged();
+        }
+
+        #region IDataEditableContainer: the details control's
+
+        public bool CanEdit
+        {
+            get { return ExecuteCanHandler<IDataEditableContainer>(d => d.CanEdit); }
+        }
+
+        public bool CanSave
+        {
+            get { return ExecuteCanHandler<IDataEditableContainer>(d => d.CanSave); }
+        }
+
+        public void Edit(bool reloadData)
+        {
+            ExecuteHandler<IDataEditableContainer>(d => d.Edit(reloadData));
+        }
+
+        public void Save(bool overwrite)
+        {
+            ExecuteHandler<IDataEditableContainer>(d => d.Save(overwrite));
+        }
+
+        #endregion
 
         /// <summary>Shows the object with this key in the details control.</summary>
         public void DisplayRowDetails(int oid)

@@ -63,7 +63,14 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A panel with a caption.</summary>
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, System.ComponentModel.ISupportInitialize
     {
+        void System.ComponentModel.ISupportInitialize.BeginInit()
+        {
+        }
+
+        void System.ComponentModel.ISupportInitialize.EndInit()
+        {
+        }
     }
 }

@@ -152,6 +152,8 @@ namespace Sfb.Shared.Forms.Data
             {
                 DetailsDataSource.FixedFilterCriteria = shown;
                 DetailsDataSource.Reload();
+                if (((IListSource)DetailsDataSource).GetList().Count == 0)
+                    ClearEditors();
             }
             if (DetailXpCollection != null)
                 DetailXpCollection.Criteria = shown;
@@ -255,6 +257,16 @@ namespace Sfb.Shared.Forms.Data
                 if (!designReadOnly.TryGetValue(edit, out designed))
                     designReadOnly[edit] = designed = edit.Properties.ReadOnly;
                 edit.Properties.ReadOnly = readOnly || designed;
+            }
+        }
+
+        /// <summary>Empties the editors bound to the details' source, which keep their last values when it shows nothing.</summary>
+        private void ClearEditors()
+        {
+            foreach (var edit in detailControls.SelectMany(c => Descendants(c)).OfType<BaseEdit>())
+            {
+                if (edit.DataBindings.Cast<Binding>().Any(b => b.DataSource == DetailsDataSource))
+                    edit.EditValue = null;
             }
         }
 
