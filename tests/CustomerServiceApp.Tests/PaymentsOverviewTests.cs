@@ -207,6 +207,9 @@ namespace CustomerServiceApp.Tests
             var grid = Field<GridControl>(overview, "mainGridControl");
             var inner = grid.Controls.OfType<DataGridView>().First();
             var row = Enumerable.Range(0, view.DataRowCount).Single(i => Convert.ToInt32(view.GetRowCellValue(i, "Oid")) == paidOid);
+            // The rows have their places once the grid was laid out and painted.
+            inner.Refresh();
+            Application.DoEvents();
             var point = Enumerable.Range(0, inner.Rows.Count)
                                   .Select(i => inner.GetRowDisplayRectangle(i, false))
                                   .Select(b => inner.PointToScreen(new System.Drawing.Point(b.X + b.Width / 2, b.Y + b.Height / 2)))

@@ -14,7 +14,10 @@ namespace CustomerServiceApp.Tests
 
     using Xunit;
 
-    /// <summary>Gives each test a fresh copy of the seed data as the default store, and nobody logged in.</summary>
+    /// <summary>
+    /// Gives each test a fresh copy of the seed data as the default store, nobody logged in, and
+    /// the user settings (splitter positions the screens saved) at their defaults.
+    /// </summary>
     public abstract class TestStore : IDisposable
     {
         protected TestStore()
@@ -23,6 +26,8 @@ namespace CustomerServiceApp.Tests
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "CustomerService.seed.xml"), DataFile);
             XpoDefault.DataLayer = OpenStore();
             BasePersistentObject.CurrentUser = null;
+            var settings = typeof(Sfb.App.CustomerService.MainForm).Assembly.GetType("Sfb.App.CustomerService.Properties.Settings");
+            ((System.Configuration.ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null)).Reset();
         }
 
         protected string DataFile { get; private set; }
