@@ -68,7 +68,7 @@ namespace DevExpress.Xpo
                     value = instanceMember == null ? null : instanceMember.GetValue(value);
                 }
                 if (value == null && type != null)
-                    value = mirror.Count == 1 && type.IsInstanceOfType(mirror[0]) && !(mirror[0] is XPObject && ((XPObject)mirror[0]).Session != null) ? mirror[0] : Blank(type);
+                    value = mirror.Count == 1 && type.IsInstanceOfType(mirror[0]) && !(mirror[0] is XPObject && ((XPObject)mirror[0]).Session != null) ? mirror[0] : RelatedMemberCurrency.Blank(type);
                 if (mirror.Count == 1 && ReferenceEquals(mirror[0], value) || mirror.Count == 0 && value == null)
                     return;
                 if (watched != null)
@@ -128,16 +128,7 @@ namespace DevExpress.Xpo
         /// <summary>A one-object list holding the path's object of the element's current object (a blank one while it is missing).</summary>
         private static CurrencyManager Follow(CurrencyManager element, string[] path)
         {
-            PropertyDescriptor property = null;
-            var properties = element.GetItemProperties();
-            foreach (var name in path)
-            {
-                property = properties == null ? null : properties.Find(name, true);
-                if (property == null)
-                    throw new ArgumentException(string.Format("Cannot create a child list for field {0}.", name));
-                properties = TypeDescriptor.GetProperties(property.PropertyType);
-            }
-            var type = property.PropertyType;
+            var type = RelatedMemberCurrency.PathProperty(element.GetItemProperties(), path).PropertyType;
             var mirror = (IList)Activator.CreateInstance(typeof(BindingList<>).MakeGenericType(type));
             EventHandler follow = (sender, e) =>
             {
@@ -147,7 +138,7 @@ namespace DevExpress.Xpo
                     var member = value == null ? null : TypeDescriptor.GetProperties(value).Find(name, true);
                     value = member == null ? null : member.GetValue(value);
                 }
-                value = value ?? Blank(type);
+                value = value ?? RelatedMemberCurrency.Blank(type);
                 if (mirror.Count == 1 && ReferenceEquals(mirror[0], value))
                     return;
                 mirror.Clear();
@@ -159,18 +150,6 @@ namespace DevExpress.Xpo
             element.ItemChanged += (sender, e) => follow(sender, e);
             follow(null, EventArgs.Empty);
             return BindingRefresh.Of(new BindingSource(mirror, null));
-        }
-
-        /// <summary>An object of no session, standing for an empty reference.</summary>
-        private static object Blank(Type type)
-        {
-            if (type.IsAbstract || type.IsInterface)
-                return null;
-            var parameterless = type.GetConstructor(Type.EmptyTypes);
-            if (parameterless != null)
-                return parameterless.Invoke(null);
-            var withSession = type.GetConstructor(new[] { typeof(Session) });
-            return withSession == null ? null : withSession.Invoke(new object[] { null });
         }
 
         /// <summary>Moves the list member's position to the object a grid showing that member focuses.</summary>

@@ -232,16 +232,7 @@ namespace DevExpress.Xpo
             if (related.TryGetValue(dataMember, out manager) || (manager = ListMemberCurrency.For(currencyManager, dataMember)) != null)
                 return manager;
             var path = dataMember.Split('.');
-            var properties = currencyManager.GetItemProperties();
-            PropertyDescriptor property = null;
-            foreach (var name in path)
-            {
-                property = properties == null ? null : properties.Find(name, true);
-                if (property == null)
-                    throw new ArgumentException(string.Format("Cannot create a child list for field {0}.", name));
-                properties = TypeDescriptor.GetProperties(property.PropertyType);
-            }
-            var type = property.PropertyType;
+            var type = PathProperty(currencyManager.GetItemProperties(), path).PropertyType;
             var mirror = (IList)Activator.CreateInstance(typeof(BindingList<>).MakeGenericType(type));
             manager = BindingRefresh.Of(new BindingSource(mirror, null));
             related.Add(dataMember, manager);
@@ -276,8 +267,22 @@ namespace DevExpress.Xpo
                 mirror.Add(value);
         }
 
+        /// <summary>The property a member path ends at, starting from the given properties.</summary>
+        internal static PropertyDescriptor PathProperty(PropertyDescriptorCollection properties, string[] path)
+        {
+            PropertyDescriptor property = null;
+            foreach (var name in path)
+            {
+                property = properties == null ? null : properties.Find(name, true);
+                if (property == null)
+                    throw new ArgumentException(string.Format("Cannot create a child list for field {0}.", name));
+                properties = TypeDescriptor.GetProperties(property.PropertyType);
+            }
+            return property;
+        }
+
         /// <summary>An object of no session, standing for an empty reference.</summary>
-        private static object Blank(Type type)
+        internal static object Blank(Type type)
         {
             if (type.IsAbstract || type.IsInterface)
                 return null;
