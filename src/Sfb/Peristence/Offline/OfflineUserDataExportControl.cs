@@ -147,7 +147,7 @@ namespace Sfb.Peristence.Offline
         /// <summary>
         /// Writes an attribute in XML's invariant form; a null or empty value is left out.
         /// </summary>
-        private static void Write(XmlWriter writer, string name, object value)
+        internal static void Write(XmlWriter writer, string name, object value)
         {
             if (value == null)
             {
