@@ -156,6 +156,13 @@ namespace DevExpress.XtraGrid
                 view.RefreshData();
         }
 
+        /// <summary>Ends the cell editing in progress in the inner grids.</summary>
+        internal void EndEdit()
+        {
+            main.Grid.EndEdit();
+            detail.Grid.EndEdit();
+        }
+
         #region Data
 
         /// <summary>The rows of the main view.</summary>

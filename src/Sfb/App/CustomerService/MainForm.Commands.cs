@@ -22,6 +22,8 @@ namespace Sfb.App.CustomerService
         private void InitializeContainerCommands()
         {
             AddCommand<BaseOverviewSplitContainerControl>("Delete", c => c.Delete(), c => c.GetType().GetMethod("Delete").DeclaringType != typeof(BaseOverviewSplitContainerControl));
+            AddCommand<ControlBase.BaseListEditControl>("Add", c => c.Add(), c => c.CanAdd);
+            AddCommand<ControlBase.BaseListEditControl>("Delete", c => c.Delete(), c => c.CanDelete);
             AddCommand<IUserManagementContainer>("Add User", c => c.UserAdd(), c => c.CanUserAdd);
             AddCommand<IUserManagementContainer>("Delete User", c => c.UserDelete(), c => c.CanUserDelete);
             AddCommand<IUserManagementContainer>("Change Password", c => c.UserChangePassword(), c => c.CanUserChangePassword);

@@ -72,6 +72,13 @@ namespace DevExpress.XtraGrid.Views.Base
             OnLayoutChanged();
         }
 
+        /// <summary>Ends the cell editing in progress; the value entered is written to its row.</summary>
+        public void CloseEditor()
+        {
+            if (GridControl != null)
+                GridControl.EndEdit();
+        }
+
         /// <summary>Reads the rows from the data source again.</summary>
         public abstract void RefreshData();
 
