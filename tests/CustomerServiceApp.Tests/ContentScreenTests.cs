@@ -118,11 +118,17 @@ namespace CustomerServiceApp.Tests
         /// </summary>
         private static string DropAndConfirm<T>(GridControl grid, string rowText, params T[] objects) where T : XPObject
         {
+            return DropAndConfirm(grid, rowText, new DragDropData(new Control(), new DragDropCondition<T>(), objects.ToList()));
+        }
+
+        /// <summary>Drops what a drag carries onto the grid's row that shows <paramref name="rowText"/>, and confirms it.</summary>
+        internal static string DropAndConfirm(GridControl grid, string rowText, DragDropData dragged)
+        {
             var inner = grid.Controls.OfType<DataGridView>().First();
             var row = inner.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.FormattedValue, rowText)));
             var bounds = inner.GetRowDisplayRectangle(row.Index, false);
             var point = inner.PointToScreen(new Point(bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2));
-            var data = new DataObject(new DragDropData(new Control(), new DragDropCondition<T>(), objects.ToList()));
+            var data = new DataObject(dragged);
             string shown = null;
             using (var timer = new Timer { Interval = 50 })
             {
