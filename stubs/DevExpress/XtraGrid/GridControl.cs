@@ -405,7 +405,7 @@ namespace DevExpress.XtraGrid
                 Grid.CellValueChanged += OnCellValueChanged;
                 Grid.CurrentCellDirtyStateChanged += (s, e) =>
                 {
-                    if (Grid.CurrentCell is DataGridViewCheckBoxCell)
+                    if (Grid.CurrentCell is DataGridViewCheckBoxCell || Grid.CurrentCell is DataGridViewComboBoxCell)
                         Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 };
                 Grid.CellMouseDown += OnCellMouseDown;
@@ -504,7 +504,16 @@ namespace DevExpress.XtraGrid
                 var sample = displayRows.Where(r => r.Kind == DisplayRowKind.Data).Take(50)
                                         .Select(r => View.GetRowCellValue(r.Handle, column)).FirstOrDefault(v => v != null);
                 DataGridViewColumn result;
-                if (sample is bool)
+                var lookUp = column.ColumnEdit as RepositoryItemLookUpEdit;
+                if (lookUp != null)
+                {
+                    // The choices of a lookup column: none, then each row of its data source by its display text.
+                    var combo = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+                    combo.Items.Add(string.Empty);
+                    combo.Items.AddRange(lookUp.GetRows().Cast<object>().Select(r => (object)lookUp.GetDisplayText(lookUp.GetRowValue(r))).ToArray());
+                    result = combo;
+                }
+                else if (sample is bool)
                     result = new DataGridViewCheckBoxColumn();
                 else if (sample is Image || sample is byte[])
                     result = new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
@@ -586,6 +595,14 @@ namespace DevExpress.XtraGrid
                     return new DataGridViewCheckBoxCell { Value = value is bool && (bool)value };
                 if (gridColumn is DataGridViewImageColumn)
                     return new DataGridViewImageCell { Value = ToImage(value) };
+                var combo = gridColumn as DataGridViewComboBoxColumn;
+                if (combo != null)
+                {
+                    var cell = new DataGridViewComboBoxCell { DisplayStyle = combo.DisplayStyle };
+                    cell.Items.AddRange(combo.Items.Cast<object>().ToArray());
+                    cell.Value = column.GetDisplayText(value);
+                    return cell;
+                }
                 return new DataGridViewTextBoxCell { Value = column.GetDisplayText(value) };
             }
 
@@ -734,6 +751,9 @@ namespace DevExpress.XtraGrid
                 }
                 if (displayRow.Kind != DisplayRowKind.Data)
                     return;
+                var lookUp = column.ColumnEdit as RepositoryItemLookUpEdit;
+                if (lookUp != null)
+                    value = lookUp.GetRows().Cast<object>().Select(lookUp.GetRowValue).FirstOrDefault(v => lookUp.GetDisplayText(v) == Convert.ToString(value));
                 try
                 {
                     View.SetRowCellValue(displayRow.Handle, column, value);
@@ -767,6 +787,12 @@ namespace DevExpress.XtraGrid
                     View.SetRowExpanded(displayRow.Handle, !View.GetRowExpanded(displayRow.Handle));
                 if (displayRow.Kind == DisplayRowKind.Data && hasExpander && e.ColumnIndex == 0)
                     gridView.SetMasterRowExpanded(displayRow.Handle, !gridView.GetMasterRowExpanded(displayRow.Handle));
+                if (displayRow.Kind == DisplayRowKind.Data && e.ColumnIndex >= 0 && Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn && Grid.BeginEdit(false))
+                {
+                    var box = Grid.EditingControl as ComboBox;
+                    if (box != null)
+                        box.DroppedDown = true;
+                }
                 if (gridView == null || (displayRow.Kind != DisplayRowKind.Data && displayRow.Kind != DisplayRowKind.Group))
                     return;
                 var cell = Grid.GetCellDisplayRectangle(Math.Max(0, e.ColumnIndex), e.RowIndex, false);
