@@ -29,6 +29,7 @@ namespace CustomerServiceApp.Tests
     using Sfb.Shared.Forms;
     using Sfb.Shared.Forms.Controls;
     using Sfb.Shared.Mail;
+    using Sfb.Shared.MailSystem;
 
     using Xunit;
 
@@ -56,7 +57,7 @@ namespace CustomerServiceApp.Tests
         }
 
         /// <summary>The mail files that <paramref name="send"/> drops into the pickup folder.</summary>
-        private static string[] SentMails(Action send)
+        internal static string[] SentMails(Action send)
         {
             Directory.CreateDirectory(PickupFolder);
             var before = Directory.GetFiles(PickupFolder);
@@ -67,7 +68,7 @@ namespace CustomerServiceApp.Tests
             return mails;
         }
 
-        private static string DecodedParts(string mail)
+        internal static string DecodedParts(string mail)
         {
             return string.Concat(mail.Split(new[] { "\r\n\r\n", "\n\n" }, StringSplitOptions.None).Select(part =>
             {
@@ -142,6 +143,32 @@ namespace CustomerServiceApp.Tests
             finally
             {
                 File.Delete(invoice);
+            }
+        }
+
+        [Fact]
+        public void ATriggeredMailTakesItsTemplateAndIdentityAndAnUntriggeredOneKeepsItsText()
+        {
+            using (var uow = new UnitOfWork())
+            {
+                var template = new MailTemplate(uow) { Subject = "Code for {Principal}", Body = "Hello {FullName}: {ValidationCode}. {Greeting} {Unknown}" };
+                var identity = new MailIdentity(uow) { SenderName = "Support", SenderAddress = "support@localhost" };
+                new MailTextModule(uow) { Name = "Greeting", Text = "Regards to {Principal}" };
+                new MailTrigger(uow) { MailType = MailType.RestorePassword, Template = template, Identity = identity, Enabled = true };
+                new MailTrigger(uow) { MailType = MailType.CertificateNotification, Template = template, Identity = identity };
+                var user = uow.GetObjectByKey<Customer>(1);
+                user.ResetPassword();
+                var test = IssuedTest(uow);
+                var mails = MailSystem.GetMailSubsystemApp(new PortalConfig(uow).Mail);
+
+                var restore = Assert.Single(SentMails(() => mails.RestorePassword(user)));
+                var certificate = Assert.Single(SentMails(() => mails.CertificateNotification(test)));
+
+                Assert.Contains("Code for admin", restore.Split('\n').Single(l => l.StartsWith("Subject:")));
+                Assert.Contains("<support@localhost>", restore.Split('\n').Single(l => l.StartsWith("From:")));
+                Assert.Contains("Hello System Administrator: " + user.RestoreValidationCode + ". Regards to admin {Unknown}", DecodedParts(restore));
+                Assert.Contains("<customerservice@localhost>", certificate.Split('\n').Single(l => l.StartsWith("From:")));
+                Assert.Contains("the certificate " + test.CertificateSurrogateNumber + " was issued", DecodedParts(certificate));
             }
         }
 

@@ -1,6 +1,7 @@
 namespace Sfb.Shared.MailSystem
 {
     using System;
+    using System.Collections.Generic;
     using System.Configuration;
     using System.Globalization;
     using System.IO;
@@ -9,8 +10,11 @@ namespace Sfb.Shared.MailSystem
     using System.Net.Configuration;
     using System.Net.Mail;
     using System.Text;
+    using System.Text.RegularExpressions;
 
     using CommonLib.Enums;
+
+    using DevExpress.Data.Filtering;
 
     using PersistenceModel.Management.Certification;
     using PersistenceModel.Management.MasterData;
@@ -23,13 +27,18 @@ namespace Sfb.Shared.MailSystem
     /// <summary>
     /// Builds the portal's mails to its users and sends them with the SMTP settings of the
     /// configuration file (system.net/mailSettings/smtp): to a server, or as .eml files into a
-    /// pickup folder, which a relative path places beside the program.
+    /// pickup folder, which a relative path places beside the program. A mail governed by an enabled
+    /// <see cref="MailTrigger"/> takes its subject and body from the trigger's template and its sender from the
+    /// trigger's identity.
     /// </summary>
     public class MailSubsystemApp
     {
         #region constants and variables
 
         private static readonly Log Log = Log.GetLog(typeof(MailSubsystemApp));
+
+        /// <summary>A placeholder of a mail template: a name in braces.</summary>
+        private static readonly Regex Placeholder = new Regex(@"\{(\w+)\}");
 
         private readonly MailConfig mailConfig;
 
@@ -80,7 +89,14 @@ namespace Sfb.Shared.MailSystem
             body.AppendLine();
             body.AppendLine("If you did not ask for a new password, please ignore this mail; your password stays valid.");
 
-            using (var message = CreateMessage("Your password restore", body))
+            var mailData = new Dictionary<string, string>
+                           {
+                               { "FullName", user.FullName },
+                               { "Principal", user.Principal },
+                               { "ValidationCode", user.RestoreValidationCode },
+                               { "PortalUrl", mailConfig.PortalUrl }
+                           };
+            using (var message = CreateMessage(MailType.RestorePassword, "Your password restore", body, mailData))
             {
                 AddRecipient(message, false, user);
                 Send(message);
@@ -121,7 +137,17 @@ namespace Sfb.Shared.MailSystem
                 body.AppendLine(string.Format("You will also find it at {0}.", mailConfig.PortalUrl));
             }
 
-            using (var message = CreateMessage(string.Format("Certificate {0} issued", test.CertificateSurrogateNumber), body))
+            var mailData = new Dictionary<string, string>
+                           {
+                               { "FullName", trainee.FullName },
+                               { "CertificateNumber", test.CertificateSurrogateNumber },
+                               { "IssuedTo", test.IssuedToFullName },
+                               { "Course", course == null ? null : course.ContentName },
+                               { "CertificateTitle", test.CertificateTitle },
+                               { "IssuedAt", test.IssuedAt.HasValue ? test.IssuedAt.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture) : null },
+                               { "PortalUrl", mailConfig.PortalUrl }
+                           };
+            using (var message = CreateMessage(MailType.CertificateNotification, string.Format("Certificate {0} issued", test.CertificateSurrogateNumber), body, mailData))
             {
                 AddRecipient(message, false, trainee);
                 var company = trainee.CustomerGroup;
@@ -183,7 +209,18 @@ namespace Sfb.Shared.MailSystem
                 AppendLine(body, "Track it here", training.HardCopyTrackingLink);
             }
 
-            using (var message = CreateMessage(subject, body))
+            var mailData = new Dictionary<string, string>
+                           {
+                               { "FullName", trainee.FullName },
+                               { "Course", courseName },
+                               { "InvoiceNumber", isInvoice ? training.HardCopyInvoiceNumber : null },
+                               { "PaymentUrl", isInvoice ? paymentUrl : null },
+                               { "PostedOn", !isInvoice && training.HardCopyTrackingDate.HasValue ? training.HardCopyTrackingDate.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture) : null },
+                               { "TrackingNumber", isInvoice ? null : training.HardCopyTrackingNumber },
+                               { "TrackingLink", isInvoice ? null : training.HardCopyTrackingLink },
+                               { "PortalUrl", mailConfig.PortalUrl }
+                           };
+            using (var message = CreateMessage(MailType.HardcopyCertificateNotification, subject, body, mailData))
             {
                 AddRecipient(message, false, trainee);
                 if (copyToRequester)
@@ -263,31 +300,67 @@ namespace Sfb.Shared.MailSystem
             get { return ConfigurationManager.GetSection("system.net/mailSettings/smtp") as SmtpSection; }
         }
 
-        /// <summary>A message from the configured sender (else the configuration file's), signed with the sender's name.</summary>
-        private MailMessage CreateMessage(string subject, StringBuilder body)
+        /// <summary>
+        /// A message from the sender of the mail's enabled trigger's identity, else the configured sender (else the
+        /// configuration file's). With the trigger's template, its subject and body are the template's filled with
+        /// <paramref name="data"/>; otherwise the built-in ones, signed with the sender's name.
+        /// </summary>
+        private MailMessage CreateMessage(MailType mailType, string subject, StringBuilder body, IDictionary<string, string> data)
         {
-            var sender = string.IsNullOrEmpty(mailConfig.SenderAddress)
+            var trigger = mailConfig.Session.FindObject<MailTrigger>(
+                new GroupOperator(GroupOperatorType.And, new BinaryOperator("MailType", mailType), new BinaryOperator("Enabled", true)));
+            var identity = trigger == null ? null : trigger.Identity;
+            var senderAddress = identity == null ? mailConfig.SenderAddress : identity.SenderAddress;
+            var senderName = identity == null ? mailConfig.SenderName : identity.SenderName;
+            var sender = string.IsNullOrEmpty(senderAddress)
                              ? (SmtpSettings == null ? null : SmtpSettings.From)
-                             : mailConfig.SenderAddress;
+                             : senderAddress;
             if (string.IsNullOrEmpty(sender))
             {
                 throw new InvalidOperationException("No sender address is configured for mails");
             }
 
-            if (!string.IsNullOrEmpty(mailConfig.SenderName))
+            if (trigger != null && trigger.Template != null)
+            {
+                Log.Debug(string.Format("Mail {0} from template {1}", mailType, trigger.Template.Name));
+                subject = Fill(trigger.Template.Subject, data, true);
+                body = new StringBuilder(Fill(trigger.Template.Body, data, true));
+            }
+            else if (!string.IsNullOrEmpty(senderName))
             {
                 body.AppendLine();
-                body.AppendLine(mailConfig.SenderName);
+                body.AppendLine(senderName);
             }
 
             return new MailMessage
                        {
-                           From = new MailAddress(sender, mailConfig.SenderName),
+                           From = new MailAddress(sender, senderName),
                            Subject = subject,
                            Body = body.ToString(),
                            SubjectEncoding = Encoding.UTF8,
                            BodyEncoding = new UTF8Encoding(false)
                        };
+        }
+
+        /// <summary>
+        /// Fills each placeholder with the value of that name in <paramref name="data"/>, else (with
+        /// <paramref name="withTextModules"/>) with the text of the text module of that name, its own placeholders
+        /// filled from the data; an unknown placeholder stays as written.
+        /// </summary>
+        private string Fill(string text, IDictionary<string, string> data, bool withTextModules)
+        {
+            return Placeholder.Replace(text ?? string.Empty, match =>
+                {
+                    string value;
+                    var name = match.Groups[1].Value;
+                    if (data.TryGetValue(name, out value))
+                    {
+                        return value ?? string.Empty;
+                    }
+
+                    var module = withTextModules ? mailConfig.Session.FindObject<MailTextModule>(new BinaryOperator("Name", name)) : null;
+                    return module == null ? match.Value : Fill(module.Text, data, false);
+                });
         }
 
         private void Send(MailMessage message)
