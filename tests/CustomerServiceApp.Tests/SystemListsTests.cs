@@ -1,6 +1,7 @@
 namespace CustomerServiceApp.Tests
 {
     using System;
+    using System.ComponentModel;
     using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
@@ -8,6 +9,7 @@ namespace CustomerServiceApp.Tests
     using CustomerServiceApp.Helper.DragAndDrop;
 
     using DevExpress.Xpo;
+    using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Grid;
 
@@ -17,6 +19,12 @@ namespace CustomerServiceApp.Tests
     using Sfb.App.CustomerService;
     using Sfb.App.CustomerService.ContentDetailControls;
     using Sfb.App.CustomerService.ContentOverviewControls;
+    using Sfb.App.CustomerService.ContentProcessControls;
+    using Sfb.App.CustomerService.ControlBase;
+    using Sfb.Mail;
+    using Sfb.Shared.Configuration;
+    using Sfb.Shared.Mail;
+    using Sfb.Shared.MailSystem;
 
     using Xunit;
 
@@ -99,6 +107,89 @@ namespace CustomerServiceApp.Tests
             using (var uow = new UnitOfWork())
             {
                 Assert.Contains("Lemuria", uow.GetObjectByKey<Publisher>(publisherOid).ForbiddenCountrys.Select(c => c.CountryName));
+            }
+        }
+
+        public static TheoryData<Func<BaseListEditControl>, string, string, object> ListScreens
+        {
+            get
+            {
+                return new TheoryData<Func<BaseListEditControl>, string, string, object>
+                {
+                    { () => Open<CertificationReasonEditControl>("Certification Reason Management Module"), null, "HumanReadableName", "Reissue after loss" },
+                    { () => Open<MailIdentityManagementControl>("Mail Identity Management"), null, "SenderAddress", "support@localhost" },
+                    { () => Open<MailTextModuleManagementControl>("Mail Text Module Management"), "textMemoEdit", "Text", "Kind regards" },
+                    { () => Open<MailTemplateManagementControl>("Mail Template Management"), "bodyMemoEdit", "Body", "Dear {FullName}" },
+                    { () => Open<MailTriggerManagementControl>("Mail Trigger Management"), null, "MailType", MailType.CertificateNotification }
+                };
+            }
+        }
+
+        /// <summary>A record added in a list screen, its value typed into the editor (else the grid row), is in the data file once saved.</summary>
+        [Theory]
+        [MemberData(nameof(ListScreens))]
+        public void ARecordAddedAndSavedInAListScreenIsStored(Func<BaseListEditControl> open, string editor, string property, object value)
+        {
+            var screen = open();
+            Command("Edit");
+            Command("Add");
+            var record = screen.ListGridView.GetFocusedRow();
+            if (editor == null)
+                TypeDescriptor.GetProperties(record)[property].SetValue(record, value);
+            else
+                Field<BaseEdit>(screen, editor).EditValue = value;
+            Command("Save");
+
+            XpoDefault.DataLayer = OpenStore();
+            using (var uow = new UnitOfWork())
+            {
+                var stored = new XPCollection { ObjectType = record.GetType(), Session = uow }.Cast<object>();
+                Assert.Contains(value, stored.Select(r => TypeDescriptor.GetProperties(r)[property].GetValue(r)));
+            }
+        }
+
+        [Fact]
+        public void ADeletedRecordGoesAtTheSaveAndRefreshDropsWhatWasNotSaved()
+        {
+            using (var uow = new UnitOfWork())
+            {
+                new MailIdentity(uow) { Name = "Sales" };
+                new MailIdentity(uow) { Name = "Support" };
+                uow.CommitChanges();
+            }
+            var screen = Open<MailIdentityManagementControl>("Mail Identity Management");
+            Command("Edit");
+            Command("Delete");
+            ((MailIdentity)screen.ListGridView.GetFocusedRow()).Name = "Renamed";
+            Command("Refresh");
+            Assert.Equal(new object[] { "Sales", "Support" }, new[] { 0, 1 }.Select(h => screen.ListGridView.GetRowCellValue(h, "Name")));
+
+            Command("Edit");
+            screen.ListGridView.FocusedRowHandle = 0;
+            Command("Delete");
+            Command("Save");
+            using (var uow = new UnitOfWork())
+            {
+                Assert.Equal(new[] { "Support" }, new XPCollection<MailIdentity>(uow, null).Select(i => i.Name));
+            }
+        }
+
+        [Fact]
+        public void ThePortalConfigurationsSavedSenderSendsTheNextPasswordRestoreMail()
+        {
+            var screen = Open<PortalConfigurationControl>("Portal Configuration");
+            Command("Edit");
+            Field<BaseEdit>(screen, "senderAddressTextEdit").EditValue = "office@localhost";
+            Field<BaseEdit>(screen, "senderNameTextEdit").EditValue = "Jalvino Office";
+            Command("Save");
+
+            using (var uow = new UnitOfWork())
+            {
+                var user = uow.GetObjectByKey<Customer>(1);
+                user.ResetPassword();
+                uow.CommitChanges();
+                var mail = Assert.Single(ServicesTests.SentMails(() => MailSystem.GetMailSubsystemApp(new PortalConfig(uow).Mail).RestorePassword(user)));
+                Assert.Contains("<office@localhost>", mail.Split('\n').Single(l => l.StartsWith("From:")));
             }
         }
     }
