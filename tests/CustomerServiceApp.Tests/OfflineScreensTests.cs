@@ -17,6 +17,8 @@ namespace CustomerServiceApp.Tests
     using Sfb.App.CustomerService;
     using Sfb.App.CustomerService.Content;
     using Sfb.Persistence.Base;
+    using Sfb.Shared.VesselTraining;
+    using Sfb.Shared.VesselTraining.Data;
 
     using Xunit;
 
@@ -55,18 +57,39 @@ namespace CustomerServiceApp.Tests
 
         private static void Command(string text)
         {
-            Field<ToolStrip>(MainForm.Instance, "commandToolStrip").Items.OfType<ToolStripButton>().Single(b => b.Text == text).PerformClick();
+            Field<ToolStrip>(MainForm.Instance, "commandToolStrip").Items.OfType<ToolStripButton>().Single(b => b.Text == text && b.Visible).PerformClick();
+            Application.DoEvents();
         }
 
-        /// <summary>Types the text into the cell of the grid's row and column as the user does; false when the cell may not be edited.</summary>
-        private static bool TypeIntoCell(GridControl grid, int row, string caption, string text)
+        /// <summary>Types the text into the focused row's cell of the column as the user does; false when the cell may not be edited.</summary>
+        private static bool TypeIntoCell(GridControl grid, string caption, string text)
         {
+            Application.DoEvents();
             var inner = grid.Controls.OfType<DataGridView>().First();
-            inner.CurrentCell = inner.Rows[row].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.HeaderText == caption);
+            inner.CurrentCell = inner.CurrentRow.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.HeaderText == caption);
             if (!inner.BeginEdit(true))
                 return false;
             inner.EditingControl.Text = text;
             return inner.EndEdit();
+        }
+
+        [Fact]
+        public void MediaServerAddedAndSavedIsReadBackAfterARestart()
+        {
+            var screen = Open<DistributedMediaServerManagementControl>("Distributed Media Server Management");
+            var grid = Field<GridControl>(screen, "mainGridControl");
+            Command("Edit");
+            Command("Add");
+            Assert.True(TypeIntoCell(grid, "Name", "Hamburg"));
+            Assert.True(TypeIntoCell(grid, "URL", "http://media.hamburg.local/"));
+            Command("Save");
+
+            XpoDefault.DataLayer = OpenStore();
+            using (var uow = new UnitOfWork())
+            {
+                var server = new XPCollection<DistributedMediaServer>(uow, null).Single();
+                Assert.Equal(new object[] { "Hamburg", "http://media.hamburg.local/" }, new object[] { server.Name, server.Url });
+            }
         }
 
         [Fact]
@@ -89,10 +112,10 @@ namespace CustomerServiceApp.Tests
             var details = Field<TestMeDetailsControl>(screen, "testMeDetailsControl");
             var tasks = Field<GridControl>(details, "tasksGridControl");
             Assert.Equal("Range", ((GridView)tasks.MainView).GetRowCellValue(0, "Title"));
-            Assert.False(TypeIntoCell(tasks, 0, "Score", "9"));
+            Assert.False(TypeIntoCell(tasks, "Score", "9"));
 
             Command("Edit");
-            Assert.True(TypeIntoCell(tasks, 0, "Score", "9"));
+            Assert.True(TypeIntoCell(tasks, "Score", "9"));
             Command("Save");
 
             using (var uow = new UnitOfWork())
