@@ -190,6 +190,8 @@ namespace Sfb.App.CustomerService
             var screen = control as Sfb.Shared.Forms.ControlBase;
             if (screen != null)
                 screen.Control_Close();
+            // The focus leaves the page first: removing the page that holds the focused control (a grid cell) breaks the tab control's painting under Mono.
+            documentTabControl.Focus();
             documentTabControl.TabPages.Remove(page);
             page.Dispose();
             SetActiveContainer(SelectedTabControl());
