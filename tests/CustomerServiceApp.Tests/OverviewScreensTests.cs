@@ -1,13 +1,16 @@
 namespace CustomerServiceApp.Tests
 {
     using System;
+    using System.Drawing;
     using System.Linq;
+    using System.Reflection;
     using System.Windows.Forms;
 
     using CommonLib.Enums;
 
     using CustomerServiceApp.ContentOverviewControls;
     using CustomerServiceApp.ControlBase;
+    using CustomerServiceApp.Helper.DragAndDrop;
 
     using DevExpress.Xpo;
     using DevExpress.XtraGrid;
@@ -25,6 +28,8 @@ namespace CustomerServiceApp.Tests
 
     using Xunit;
 
+    using Timer = System.Windows.Forms.Timer;
+
     /// <summary>Every overview screen of the program opened through the main window's controller on stored data.</summary>
     public class OverviewScreensTests : TestStore, IDisposable
     {
@@ -40,7 +45,14 @@ namespace CustomerServiceApp.Tests
                 var product = new SoftwareProduct(uow) { Title = "Radar Simulator", Publisher = new Publisher(uow) { Name = "Radar Works" } };
                 var course = new Course(uow) { ContentName = "Radar Operation", SoftwareProduct = product };
                 new CourseMember(uow) { Course = course, Title = "Radar Operation (English)", Language = Language.English };
-                new Payment(uow) { Customer = trainee, PaymentStatus = PaymentStatus.Payed };
+                var payment = new Payment(uow) { Customer = trainee, PaymentStatus = PaymentStatus.Payed };
+                payment.Packages.Add(new Package(uow) { Name = "Radar", Quantity = 1 });
+                payment.Packages.Add(new Package(uow) { Name = "Sonar", Quantity = 2 });
+                new CustomerGroup(uow) { Company = "Shipping Ltd" };
+                new CustomerGroup(uow) { Company = "Harbour Ltd" };
+                new PackageDefinition(uow) { Title = "Radar Package" };
+                new PackageDefinition(uow) { Title = "Sonar Package" };
+                new Publisher(uow) { Name = "Sonar Systems" };
                 var test = new Test(uow) { Status = Status.Achieved, EndTime = DateTime.UtcNow, Training = new Training(uow) { Customer = trainee, Course = course } };
                 test.AssignedTasks.Add(new AssignedTask(uow) { Task = new PersistenceModel.Task(uow) { Title = "What is a radar?" } });
                 uow.CommitChanges();
@@ -84,6 +96,10 @@ namespace CustomerServiceApp.Tests
                         return screen;
                     },
                     t => t.Open<SoftwareOverviewControl>("Software Overview"),
+                    t => t.Open<PackagesOverviewControl>("Packages Overview"),
+                    t => t.Open<CompanyOverviewControl>("Company Overview"),
+                    t => t.Open<PackageDefinitionOverviewControl>("Package Definition Overview"),
+                    t => t.Open<ManufacturerOverviewControl>("Manufacturer Overview Module"),
                     t =>
                     {
                         var screen = t.Open<TestContentOverviewControl>("Test Content");
@@ -102,6 +118,84 @@ namespace CustomerServiceApp.Tests
             Application.DoEvents();
             Assert.Same(MainForm.Instance, screen.MainFormController);
             Assert.NotEqual(0, screen.MainGridView.DataRowCount);
+        }
+
+        /// <summary>The overviews of this issue, the details control each shows its focused record in, and a record's field and value.</summary>
+        public static TheoryData<Func<OverviewScreensTests, BaseOverviewSplitContainerControl>, string, string, string> RecordOverviews
+        {
+            get
+            {
+                return new TheoryData<Func<OverviewScreensTests, BaseOverviewSplitContainerControl>, string, string, string>
+                {
+                    { t => t.Open<PackagesOverviewControl>("Packages Overview"), "packageDetailControl", "Name", "Sonar" },
+                    { t => t.Open<CompanyOverviewControl>("Company Overview"), "companyDetailsControl", "Company", "Harbour Ltd" },
+                    { t => t.Open<PackageDefinitionOverviewControl>("Package Definition Overview"), "packageDefinitionDetailsControl", "Title", "Sonar Package" },
+                    { t => t.Open<ManufacturerOverviewControl>("Manufacturer Overview Module"), "manufacturerDetailControl", "Name", "Sonar Systems" }
+                };
+            }
+        }
+
+        [Theory]
+        [MemberData(nameof(RecordOverviews))]
+        public void OverviewShowsTheFocusedRecordInItsDetails(Func<OverviewScreensTests, BaseOverviewSplitContainerControl> open, string details, string field, string value)
+        {
+            var screen = open(this);
+            Application.DoEvents();
+            var view = screen.MainGridView;
+            var row = Enumerable.Range(0, view.DataRowCount).Single(i => Equals(value, view.GetRowCellValue(i, field)));
+            Assert.NotEqual(view.FocusedRowHandle, row);
+            view.FocusedRowHandle = row;
+            Application.DoEvents();
+            var detailsControl = (Sfb.Shared.Forms.Data.BaseDetailsControl)screen.Controls.Find(details, true)[0];
+            Assert.Equal(screen.GetOidFromRowHandle(row), detailsControl.CurrentObjectOid);
+            Assert.Equal(value, ((DevExpress.XtraEditors.TextEdit)detailsControl.Controls.Find(field + "TextEdit", true)[0]).EditValue);
+        }
+
+        /// <summary>A company row dragged from the company overview onto a user of the users overview.</summary>
+        [Fact]
+        public void ACompanyDraggedFromItsOverviewOntoAUserJoinsIt()
+        {
+            var companies = Open<CompanyOverviewControl>("Company Overview");
+            Application.DoEvents();
+            var row = Enumerable.Range(0, companies.MainGridView.DataRowCount).Single(i => Equals("Harbour Ltd", companies.MainGridView.GetRowCellValue(i, "Company")));
+            companies.MainGridView.ClearSelection();
+            companies.MainGridView.SelectRow(row);
+            var dragged = new GridViewDragDropBusinessObjectHandler<CustomerGroup>().GetSelectedObjects(companies.MainGridControl);
+            var helper = (DragDropPersistentObjectHelper<CustomerGroup, GridControl, GridViewDragDropBusinessObjectHandler<CustomerGroup>>)typeof(CompanyOverviewControl)
+                .GetField("companyDragDropHelper", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(companies);
+            var data = new DataObject(new DragDropData(companies.MainGridControl, helper.DragCondition, dragged));
+
+            var users = Open<CustomerOverviewControl>("Users Overview");
+            var grid = users.MainGridControl;
+            var inner = grid.Controls.OfType<DataGridView>().First();
+            inner.Refresh();
+            Application.DoEvents();
+            var target = Enumerable.Range(0, users.MainGridView.DataRowCount).Single(i => Equals("jdoe", users.MainGridView.GetRowCellValue(i, "Principal")));
+            var point = Enumerable.Range(0, inner.Rows.Count)
+                                  .Select(i => inner.GetRowDisplayRectangle(i, false))
+                                  .Select(b => inner.PointToScreen(new Point(b.X + b.Width / 2, b.Y + b.Height / 2)))
+                                  .First(p => users.MainGridView.CalcHitInfo(grid.PointToClient(p)).RowHandle == target);
+            Func<string> companyOfUser = () =>
+            {
+                var user = new XPCollection<Customer>(new UnitOfWork(), null).Single(c => c.Principal == "jdoe");
+                return user.CustomerGroup == null ? null : user.CustomerGroup.Company;
+            };
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) => Application.OpenForms.OfType<DragDropConfirmationForm>().ToList()
+                    .ForEach(f => ((Button)f.Controls.Find("yesSimpleButton", true)[0]).PerformClick());
+                timer.Start();
+                var e1 = new DragEventArgs(data, 0, point.X, point.Y, DragDropEffects.All | DragDropEffects.Link, DragDropEffects.None);
+                typeof(Control).GetMethod("OnDragOver", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { e1 });
+                Assert.Equal(DragDropEffects.Link, e1.Effect);
+                typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { e1 });
+                // The drop runs once the drag has ended, after the confirmation is answered.
+                for (var until = DateTime.Now.AddSeconds(10); companyOfUser() == null && DateTime.Now < until; System.Threading.Thread.Sleep(10))
+                {
+                    Application.DoEvents();
+                }
+            }
+            Assert.Equal("Harbour Ltd", companyOfUser());
         }
     }
 }
