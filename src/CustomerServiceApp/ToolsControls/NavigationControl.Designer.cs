@@ -43,6 +43,7 @@ namespace CustomerServiceApp.ToolsControls
             this.packageDefinitionOverviewNavBarItem = new DevExpress.XtraNavBar.NavBarItem();
             this.commercialCoursePropertiesNavBarItem = new DevExpress.XtraNavBar.NavBarItem();
             this.manufacturerOverviewNavBarItem = new DevExpress.XtraNavBar.NavBarItem();
+            this.softwareOverviewNavBarItem = new DevExpress.XtraNavBar.NavBarItem();
             this.salesNavBarGroup = new DevExpress.XtraNavBar.NavBarGroup();
             this.packagesOverviewNavBarItem = new DevExpress.XtraNavBar.NavBarItem();
             this.paymentOverviewNavBarItem = new DevExpress.XtraNavBar.NavBarItem();
@@ -78,6 +79,7 @@ namespace CustomerServiceApp.ToolsControls
             this.addNewPaymentNavBarItem,
             this.trainingsOverviewNavBarItem,
             this.manufacturerOverviewNavBarItem,
+            this.softwareOverviewNavBarItem,
             this.ExportUsersAndTestDataNavBarItem,
             this.testImportNavBarItem,
             this.SeagullImportNavBarItem});
@@ -168,7 +170,8 @@ namespace CustomerServiceApp.ToolsControls
             this.commercialNavBarGroup.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {
             new DevExpress.XtraNavBar.NavBarItemLink(this.packageDefinitionOverviewNavBarItem),
             new DevExpress.XtraNavBar.NavBarItemLink(this.commercialCoursePropertiesNavBarItem),
-            new DevExpress.XtraNavBar.NavBarItemLink(this.manufacturerOverviewNavBarItem)});
+            new DevExpress.XtraNavBar.NavBarItemLink(this.manufacturerOverviewNavBarItem),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.softwareOverviewNavBarItem)});
             this.commercialNavBarGroup.Name = "commercialNavBarGroup";
             this.commercialNavBarGroup.SmallImageIndex = 11;
             // 
@@ -192,6 +195,12 @@ namespace CustomerServiceApp.ToolsControls
             this.manufacturerOverviewNavBarItem.Name = "manufacturerOverviewNavBarItem";
             this.manufacturerOverviewNavBarItem.SmallImageIndex = 15;
             this.manufacturerOverviewNavBarItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.manufacturerOverviewNavBarItem_LinkClicked);
+            // 
+            // softwareOverviewNavBarItem
+            // 
+            this.softwareOverviewNavBarItem.Caption = "Software Overview";
+            this.softwareOverviewNavBarItem.Name = "softwareOverviewNavBarItem";
+            this.softwareOverviewNavBarItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.softwareOverviewNavBarItem_LinkClicked);
             // 
             // salesNavBarGroup
             // 
@@ -304,6 +313,7 @@ namespace CustomerServiceApp.ToolsControls
         private DevExpress.XtraNavBar.NavBarItem addNewPaymentNavBarItem;
         private DevExpress.XtraNavBar.NavBarItem trainingsOverviewNavBarItem;
         private DevExpress.XtraNavBar.NavBarItem manufacturerOverviewNavBarItem;
+        private DevExpress.XtraNavBar.NavBarItem softwareOverviewNavBarItem;
         private DevExpress.XtraNavBar.NavBarItem ExportUsersAndTestDataNavBarItem;
         private DevExpress.XtraNavBar.NavBarItem testImportNavBarItem;
         private DevExpress.XtraNavBar.NavBarGroup OfflineProductSyncNavBarGroup;

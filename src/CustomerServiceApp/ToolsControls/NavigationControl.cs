@@ -215,6 +215,11 @@ namespace CustomerServiceApp.ToolsControls
             ExecuteDisplayContainerForm<ManufacturerOverviewControl>("Manufacturer Overview Module");
         }
 
+        private void softwareOverviewNavBarItem_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            ExecuteDisplayContainerForm<SoftwareOverviewControl>("Software Overview");
+        }
+
         private void ExportUsersAndTestDataNavBarItem_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             ExecuteDisplayContainerForm<TestUserExportControl>("Tests and Users Export Module");
