@@ -227,9 +227,10 @@ namespace DevExpress.XtraNavBar
                 Image = ImageCollection.GetImage(this.SmallImages, link.Item.SmallImageIndex),
                 ImageAlign = ContentAlignment.MiddleLeft,
                 TextAlign = ContentAlignment.MiddleLeft,
-                Padding = new Padding(20, 0, 0, 0),
+                UseMnemonic = false,
+                Margin = new Padding(20, 0, 3, 0),
                 Height = 22,
-                Width = this.ClientSize.Width - 6,
+                Width = this.ClientSize.Width - 23,
             };
             label.LinkClicked += (s, e) => link.PerformClick();
             EventHandler changed = (s, e) =>
