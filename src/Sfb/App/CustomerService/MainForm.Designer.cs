@@ -25,6 +25,13 @@ namespace Sfb.App.CustomerService
             this.toolsToolStripDropDownButton = new System.Windows.Forms.ToolStripDropDownButton();
             this.copyTestDefinitionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.navigationPanel = new System.Windows.Forms.Panel();
+            this.navigationTabControl = new System.Windows.Forms.TabControl();
+            this.navigationTabPage = new System.Windows.Forms.TabPage();
+            this.navigationControl = new CustomerServiceApp.ToolsControls.NavigationControl();
+            this.contentNavigationTabPage = new System.Windows.Forms.TabPage();
+            this.contentNavigationControl = new Sfb.App.CustomerService.ToolsControls.ContentNavigationControl();
+            this.systemNavigationTabPage = new System.Windows.Forms.TabPage();
+            this.systemNavigationControl = new Sfb.App.CustomerService.ToolsControls.SystemNavigationControl();
             this.navigationSplitter = new System.Windows.Forms.Splitter();
             this.documentTabControl = new System.Windows.Forms.TabControl();
             this.commandToolStrip.SuspendLayout();
@@ -80,9 +87,51 @@ namespace Sfb.App.CustomerService
             // navigationPanel
             // 
             this.navigationPanel.AutoScroll = true;
+            this.navigationPanel.Controls.Add(this.navigationTabControl);
             this.navigationPanel.Dock = System.Windows.Forms.DockStyle.Left;
             this.navigationPanel.Name = "navigationPanel";
             this.navigationPanel.Width = 220;
+            // 
+            // navigationTabControl
+            // 
+            this.navigationTabControl.Controls.Add(this.navigationTabPage);
+            this.navigationTabControl.Controls.Add(this.contentNavigationTabPage);
+            this.navigationTabControl.Controls.Add(this.systemNavigationTabPage);
+            this.navigationTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.navigationTabControl.Name = "navigationTabControl";
+            // 
+            // navigationTabPage
+            // 
+            this.navigationTabPage.Controls.Add(this.navigationControl);
+            this.navigationTabPage.Name = "navigationTabPage";
+            this.navigationTabPage.Text = "Customer Service";
+            // 
+            // navigationControl
+            // 
+            this.navigationControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.navigationControl.Name = "navigationControl";
+            // 
+            // contentNavigationTabPage
+            // 
+            this.contentNavigationTabPage.Controls.Add(this.contentNavigationControl);
+            this.contentNavigationTabPage.Name = "contentNavigationTabPage";
+            this.contentNavigationTabPage.Text = "Content";
+            // 
+            // contentNavigationControl
+            // 
+            this.contentNavigationControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.contentNavigationControl.Name = "contentNavigationControl";
+            // 
+            // systemNavigationTabPage
+            // 
+            this.systemNavigationTabPage.Controls.Add(this.systemNavigationControl);
+            this.systemNavigationTabPage.Name = "systemNavigationTabPage";
+            this.systemNavigationTabPage.Text = "System";
+            // 
+            // systemNavigationControl
+            // 
+            this.systemNavigationControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.systemNavigationControl.Name = "systemNavigationControl";
             // 
             // navigationSplitter
             // 
@@ -124,6 +173,13 @@ namespace Sfb.App.CustomerService
         private System.Windows.Forms.ToolStripDropDownButton toolsToolStripDropDownButton;
         private System.Windows.Forms.ToolStripMenuItem copyTestDefinitionToolStripMenuItem;
         private System.Windows.Forms.Panel navigationPanel;
+        private System.Windows.Forms.TabControl navigationTabControl;
+        private System.Windows.Forms.TabPage navigationTabPage;
+        private CustomerServiceApp.ToolsControls.NavigationControl navigationControl;
+        private System.Windows.Forms.TabPage contentNavigationTabPage;
+        private Sfb.App.CustomerService.ToolsControls.ContentNavigationControl contentNavigationControl;
+        private System.Windows.Forms.TabPage systemNavigationTabPage;
+        private Sfb.App.CustomerService.ToolsControls.SystemNavigationControl systemNavigationControl;
         private System.Windows.Forms.Splitter navigationSplitter;
         private System.Windows.Forms.TabControl documentTabControl;
     }

@@ -32,6 +32,8 @@ namespace Sfb.App.CustomerService
         public MainForm()
         {
             InitializeComponent();
+            // Each navigation panel opens its links' screens through this window.
+            navigationControl.MainFormController = contentNavigationControl.MainFormController = systemNavigationControl.MainFormController = this;
             InitializeContainerCommands();
             SplashScreenManager = new SplashScreenManager(this, typeof(WaitForm), true, true);
             documentTabControl.SelectedIndexChanged += (s, e) => SetActiveContainer(SelectedTabControl());
