@@ -9,7 +9,6 @@ using Sfb.App.CustomerService.ContentProcessControls;
 using Sfb.App.CustomerService.ControlBase;
 using Sfb.App.CustomerService.Forms;
 using Sfb.Mail;
-using Sfb.Shared.Extensions;
 using Sfb.Shared.Forms;
 using Sfb.Shared.Logging;
 using Sfb.Shared.VesselTraining;
