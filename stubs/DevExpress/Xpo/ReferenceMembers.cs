@@ -167,7 +167,7 @@ namespace DevExpress.Xpo
                 return value == null ? (object)null : value.Oid;
             }
 
-            /// <summary>Sets the reference; by key, to the object of that key in the component's session.</summary>
+            /// <summary>Sets the reference, DBNull as null; by key, to the object of that key in the component's session.</summary>
             public override void SetValue(object component, object value)
             {
                 if (key)
@@ -177,7 +177,7 @@ namespace DevExpress.Xpo
                                 ? null
                                 : session.GetObjectByKey(reference.PropertyType, Convert.ToInt32(value));
                 }
-                reference.SetValue(component, value);
+                reference.SetValue(component, value == DBNull.Value ? null : value);
                 OnValueChanged(component, EventArgs.Empty);
             }
 
