@@ -16,9 +16,11 @@ namespace CustomerServiceApp.Tests
     using DevExpress.Xpo;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Grid;
+    using DevExpress.XtraLayout;
 
     using PersistenceModel.Management.Certification;
     using PersistenceModel.Management.Commercial;
+    using PersistenceModel.Management.Location;
     using PersistenceModel.Management.MasterData;
 
     using Sfb.App.CustomerService;
@@ -295,27 +297,28 @@ namespace CustomerServiceApp.Tests
         }
 
         [Fact]
-        public void BillingAddressesAreAddedAndDeletedWhileEditing()
+        public void BillingAddressWithoutCountryIsAddedAndTheLastIsDeleted()
         {
-            var overview = OpenOverview(userOid);
-            var details = Details(overview);
-            details.Edit(true);
-            var name1 = (ButtonEdit)details.Controls.Find("BillingAddressName1ButtonEdit", true)[0];
-            name1.PerformClick(name1.Properties.Buttons[0]);
-            details.Save(false);
             using (var uow = new UnitOfWork())
             {
-                Assert.Equal("Jane Doe", uow.GetObjectByKey<Customer>(userOid).BillingAddresses.Single().Name1);
+                new Address(uow) { Name1 = "Jane Doe", City = "Hamburg", Country = new Country(uow) { CountryName = "Germany" }, Customer = uow.GetObjectByKey<Customer>(userOid) };
+                uow.CommitChanges();
             }
-
-            details.Edit(true);
+            var details = Details(OpenOverview(userOid));
+            Field<TabbedControlGroup>(details, "tabbedControlGroup3").SelectedTabPage = Field<LayoutControlGroup>(details, "layoutControlGroup5");
+            Command("Edit").PerformClick();
+            var name1 = (ButtonEdit)details.Controls.Find("BillingAddressName1ButtonEdit", true)[0];
             var addresses = Field<GridView>(details, "billingAddressesMainGridView");
+            name1.PerformClick(name1.Properties.Buttons[0]);
+            addresses.FocusedRowHandle = 1;
             addresses.FocusedRowHandle = 0;
+            addresses.FocusedRowHandle = 1;
             Answering(f => Press(f, "Yes"), () => name1.PerformClick(name1.Properties.Buttons[1]));
-            details.Save(false);
+            Assert.Equal(1, addresses.DataRowCount);
+            Command("Save").PerformClick();
             using (var uow = new UnitOfWork())
             {
-                Assert.Empty(uow.GetObjectByKey<Customer>(userOid).BillingAddresses);
+                Assert.Equal("Germany", uow.GetObjectByKey<Customer>(userOid).BillingAddresses.Single().Country.CountryName);
             }
         }
     }

@@ -131,6 +131,8 @@ namespace CustomerServiceApp.Tests
                 groups.ClearSelection();
                 groups.SelectRow(0);
                 Answering(f => Press(f, "Yes"), () => ((Button)form.Controls.Find("assignSimpleButton", true)[0]).PerformClick());
+                Application.DoEvents();
+                Assert.NotEqual(0, Field<GridView>(form, "assignedGridView").DataRowCount);
                 Field<BarButtonItem>(form, "saveBarButtonItem").PerformClick();
             }
             finally

@@ -133,14 +133,24 @@ namespace CustomerServiceApp.Tests
                 Assert.Equal(119.0, Field<TextEdit>(form, "paymentSummaryTotalRealTextEdit").EditValue);
                 Assert.Equal(1, Field<SpinEdit>(form, "packageQuantitySpinEdit").Value);
 
-                // Yes to the summary, then Cancel (close the form) to the question for another payment.
+                // Yes to the summary and to the question for another payment, which is made for the company.
+                Answering(f => new[] { "Yes", "OK" }, () => Field<BarButtonItem>(form, "createPaymentBarButtonItem").PerformClick());
+                Pump(1000);
+                Field<BarEditItem>(form, "orderedBySelectorBarEditItem").EditValue = uow.GetObjectByKey<Customer>(1);
+                Field<BarEditItem>(form, "orderedForCorporateBarEditItem").EditValue = uow.GetObjectByKey<CustomerGroup>(companyOid);
+                Field<BarEditItem>(form, "packageDefinitionSelectionBarEditItem").EditValue = uow.GetObjectByKey<PackageDefinition>(definitionOid);
+                Field<BarButtonItem>(form, "addPackageBarButtonItem").PerformClick();
+                Pump(800);
+                // Yes to its summary, then Cancel (close the form) to the question for another payment.
                 Answering(f => new[] { "Cancel", "Yes", "OK" }, () => Field<BarButtonItem>(form, "createPaymentBarButtonItem").PerformClick());
                 Assert.False(form.Visible);
             });
 
             using (var check = new UnitOfWork())
             {
-                var payment = new XPCollection<Payment>(check, null).Single();
+                var payments = new XPCollection<Payment>(check, null).ToList();
+                Assert.Equal(new[] { null, "Shipping Ltd" }, payments.Select(p => p.CustomerGroup == null ? null : p.CustomerGroup.Company));
+                var payment = payments[0];
                 Assert.Equal(customerOid, payment.Customer.Oid);
                 Assert.Equal(customerOid, payment.OrderedBy.Oid);
                 Assert.Equal("Hamburg", payment.Address.City);

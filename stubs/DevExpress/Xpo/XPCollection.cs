@@ -140,11 +140,11 @@ namespace DevExpress.Xpo
             OnListChanged();
         }
 
-        private void OnListChanged()
+        private void OnListChanged(ListChangedType type = ListChangedType.Reset, int index = -1)
         {
             var handler = ListChanged;
             if (handler != null)
-                handler(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
+                handler(this, new ListChangedEventArgs(type, index));
         }
 
         /// <summary>The loaded objects, before the filter.</summary>
@@ -228,10 +228,12 @@ namespace DevExpress.Xpo
             return view;
         }
 
+        /// <summary>Lists the object; an association's element is announced as added, at once.</summary>
         public int Add(object newObject)
         {
             var instance = (XPObject)newObject;
             var association = Association;
+            var listed = Contains(instance);
             if (association == null)
             {
                 if (!Objects().Contains(instance))
@@ -249,20 +251,22 @@ namespace DevExpress.Xpo
             {
                 owner.Session.ChangeLink(association.Name, association.OwnerIsSideA ? owner : instance, association.OwnerIsSideA ? instance : owner, true);
             }
-            return View().IndexOf(instance);
+            var index = View().IndexOf(instance);
+            if (association != null && !listed && index >= 0)
+                OnListChanged(ListChangedType.ItemAdded, index);
+            return index;
         }
 
+        /// <summary>Takes the object out of the list and announces the removal of its row once it took place.</summary>
         public void Remove(object theObject)
         {
             var instance = (XPObject)theObject;
             var association = Association;
+            var index = IndexOf(instance);
             if (association == null)
             {
                 if (objects != null && objects.Remove(instance))
-                {
                     version++;
-                    OnListChanged();
-                }
             }
             else if (!association.IsManyToMany)
             {
@@ -274,6 +278,8 @@ namespace DevExpress.Xpo
             }
             if (DeleteObjectOnRemove)
                 instance.Session.Delete(instance);
+            if (index >= 0 && !Contains(instance))
+                OnListChanged(ListChangedType.ItemDeleted, index);
         }
 
         internal void RemoveLink(XPObject element)
