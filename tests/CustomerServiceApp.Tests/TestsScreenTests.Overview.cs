@@ -177,6 +177,24 @@ namespace CustomerServiceApp.Tests
         }
 
         [Fact]
+        public void TrainingLinkFieldOpensTheTrainingsDetails()
+        {
+            StoreTests();
+            var main = MainForm.Instance;
+            main.Show();
+            var screen = OpenOverview(main);
+            Application.DoEvents();
+            Focus(Field<GridView>(screen, "mainGridView"), pendingOid);
+            var link = Field<ButtonEdit>(Field<TestDetailsControl>(screen, "testDetailsControl"), "TrainingOidButtonEdit");
+            link.PerformClick(link.Properties.Buttons.Single());
+            var window = Application.OpenForms.OfType<OverviewContainerForm>().Last();
+            Assert.Equal(new UnitOfWork().GetObjectByKey<Test>(pendingOid).Training.Oid,
+                         window.Controls.OfType<Sfb.App.CustomerService.ContentDetailControls.TrainingDetailsControl>().Single().CurrentObjectOid);
+            window.Close();
+            main.Close();
+        }
+
+        [Fact]
         public void CertificateCommandsDisplayAndSendTheIssuedCertificate()
         {
             StoreTests();

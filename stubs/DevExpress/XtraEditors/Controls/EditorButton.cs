@@ -127,6 +127,25 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>The buttons of a button editor.</summary>
     public class EditorButtonCollection : NotifyingCollection<EditorButton>
     {
+        private bool holdsDefault;
+
+        /// <summary>Adds the editor's default button, which the first list a designer adds replaces.</summary>
+        internal void AddDefault(EditorButton button)
+        {
+            this.Add(button);
+            this.holdsDefault = true;
+        }
+
+        public new void AddRange(EditorButton[] items)
+        {
+            if (this.holdsDefault)
+            {
+                this.Clear();
+            }
+            this.holdsDefault = false;
+            base.AddRange(items);
+        }
+
         protected override void InsertItem(int index, EditorButton item)
         {
             item.Changed += this.ItemChanged;

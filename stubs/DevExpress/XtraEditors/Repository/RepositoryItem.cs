@@ -129,9 +129,8 @@ namespace DevExpress.XtraEditors.Repository
         {
             foreach (T item in items)
             {
-                base.InsertItem(this.Count, item);
+                this.InsertItem(this.Count, item);
             }
-            this.OnChanged();
         }
 
         protected override void InsertItem(int index, T item)

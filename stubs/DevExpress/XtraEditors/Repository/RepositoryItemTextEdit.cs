@@ -47,6 +47,11 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemButtonEdit()
         {
             this.buttons.Changed += (s, e) => this.OnPropertiesChanged();
+            if (this.GetType() == typeof(RepositoryItemButtonEdit))
+            {
+                // A plain button editor starts with one Ellipsis button.
+                this.buttons.AddDefault(new EditorButton(ButtonPredefines.Ellipsis));
+            }
         }
 
         public EditorButtonCollection Buttons
