@@ -15,6 +15,7 @@ namespace DevExpress.XtraLayout
     /// <summary>
     /// A panel that places the controls of its items: each item at its designer place, fitted to the panel's size
     /// (single-line items keep their height, taller ones and empty space take the rest; rows of hidden items close up).
+    /// Where the items need more room than the panel has, it scrolls.
     /// Captions, group frames and tab headers are drawn by the panel; clicking a tab header selects its page.
     /// </summary>
     public class LayoutControl : Panel, ISupportInitialize, IStyleController
@@ -37,6 +38,7 @@ namespace DevExpress.XtraLayout
             hiddenItems = new HiddenItemCollection(this);
             DoubleBuffered = true;
             ResizeRedraw = true;
+            AutoScroll = true;
         }
 
         /// <summary>The outermost group.</summary>
@@ -142,7 +144,13 @@ namespace DevExpress.XtraLayout
 
         protected override void OnLayout(LayoutEventArgs levent)
         {
+            Arrange();
             base.OnLayout(levent);
+        }
+
+        protected override void OnScroll(ScrollEventArgs se)
+        {
+            base.OnScroll(se);
             Arrange();
         }
 
@@ -160,7 +168,12 @@ namespace DevExpress.XtraLayout
                 decorations.Clear();
                 var placed = new HashSet<Control>();
                 var inset = LayoutFit.Insets(root);
-                var content = DisplayRectangle;
+                var need = new Size(LayoutFit.Need(root, true), LayoutFit.Need(root, false));
+                if (AutoScrollMinSize != need)
+                    AutoScrollMinSize = need;
+                // Mono's client area takes in the scroll bars: the items leave room for the vertical one.
+                var width = ClientSize.Width - (need.Height > ClientSize.Height ? SystemInformation.VerticalScrollBarWidth : 0);
+                var content = new Rectangle(AutoScrollPosition, new Size(Math.Max(width, need.Width), Math.Max(ClientSize.Height, need.Height)));
                 content = new Rectangle(content.X + inset.Left, content.Y + inset.Top,
                                         Math.Max(0, content.Width - inset.Horizontal), Math.Max(0, content.Height - inset.Vertical));
                 if (root.IsShown)
@@ -492,8 +505,28 @@ namespace DevExpress.XtraLayout
         public static Span SpanOf(BaseLayoutItem item, bool horizontal)
         {
             return horizontal
-                       ? new Span(item.Location.X, item.Location.X + item.Size.Width, item.CanStretch(true))
-                       : new Span(item.Location.Y, item.Location.Y + item.Size.Height, item.CanStretch(false));
+                       ? new Span(item.Location.X, item.Location.X + item.Size.Width, item.CanStretch(true), item.IsShown ? Need(item, true) : 0)
+                       : new Span(item.Location.Y, item.Location.Y + item.Size.Height, item.CanStretch(false), item.IsShown ? Need(item, false) : 0);
+        }
+
+        /// <summary>The least length an item takes on an axis: a fixed item its designer length, a growing control none, a group what its shown items take.</summary>
+        public static int Need(BaseLayoutItem item, bool horizontal)
+        {
+            var tabbed = item as TabbedControlGroup;
+            if (tabbed != null)
+            {
+                var page = tabbed.TabPages.Contains(tabbed.SelectedTabPage) && tabbed.SelectedTabPage.IsShown ? tabbed.SelectedTabPage : tabbed.TabPages.FirstOrDefault(p => p.IsShown);
+                return page == null ? 0 : (horizontal ? tabbed.Size.Width - page.Size.Width : tabbed.Size.Height - page.Size.Height) + Need(page, horizontal);
+            }
+            if (item is LayoutControlGroup)
+            {
+                var items = item.Children.ToList();
+                var hidden = horizontal ? new List<Span>() : items.Where(i => !i.IsShown).Select(i => SpanOf(i, false)).ToList();
+                var inset = Insets(item);
+                return (int)Math.Ceiling(Axis.Build(items.Where(i => i.IsShown).Select(i => SpanOf(i, horizontal)).ToList(), hidden, 0).Length)
+                       + (horizontal ? inset.Horizontal : inset.Vertical);
+            }
+            return item.CanStretch(horizontal) ? 0 : horizontal ? item.Size.Width : item.Size.Height;
         }
 
         public struct Span
@@ -504,17 +537,22 @@ namespace DevExpress.XtraLayout
 
             public readonly bool Stretch;
 
-            public Span(int start, int end, bool stretch)
+            /// <summary>The least length the item takes.</summary>
+            public readonly int Need;
+
+            public Span(int start, int end, bool stretch, int need)
             {
                 Start = start;
                 End = end;
                 Stretch = stretch;
+                Need = need;
             }
         }
 
         /// <summary>
         /// Maps designer positions on one axis to actual ones: stretches the stretchable stretches (covered only by
-        /// items that can grow) to fill the actual length and closes the stretches only hidden items cover.
+        /// items that can grow) to fill the actual length, shrinks them no further than their items need, and closes
+        /// the stretches only hidden items cover.
         /// </summary>
         public sealed class Axis
         {
@@ -532,6 +570,7 @@ namespace DevExpress.XtraLayout
                 var points = shown.Concat(hidden).SelectMany(s => new[] { s.Start, s.End }).Concat(new[] { 0 }).Distinct().OrderBy(p => p).ToArray();
                 var count = points.Length - 1;
                 var lengths = new double[Math.Max(0, count)];
+                var least = new double[lengths.Length];
                 var stretch = new bool[lengths.Length];
                 for (var i = 0; i < count; i++)
                 {
@@ -540,21 +579,29 @@ namespace DevExpress.XtraLayout
                     var collapsed = covering.Count == 0 && hidden.Any(s => s.Start < b && s.End > a);
                     lengths[i] = collapsed ? 0 : b - a;
                     stretch[i] = covering.Count > 0 && covering.All(s => s.Stretch);
+                    least[i] = stretch[i] ? covering.Max(s => (double)s.Need * (b - a) / (s.End - s.Start)) : lengths[i];
                 }
                 var total = lengths.Sum();
                 var extra = actual - total;
                 var stretchTotal = lengths.Where((l, i) => stretch[i]).Sum();
+                var shrinkable = lengths.Select((l, i) => stretch[i] ? Math.Max(0, l - least[i]) : 0).Sum();
                 for (var i = 0; i < lengths.Length; i++)
                 {
-                    if (stretchTotal > 0 && stretch[i])
-                        lengths[i] = Math.Max(0, lengths[i] + extra * lengths[i] / stretchTotal);
-                    else if (stretchTotal <= 0 && extra < 0 && total > 0)
-                        lengths[i] *= actual / total;
+                    if (extra >= 0 && stretchTotal > 0 && stretch[i])
+                        lengths[i] += extra * lengths[i] / stretchTotal;
+                    else if (extra < 0 && shrinkable > 0 && stretch[i])
+                        lengths[i] -= Math.Min(1, -extra / shrinkable) * Math.Max(0, lengths[i] - least[i]);
                 }
                 var to = new double[points.Length];
                 for (var i = 0; i < count; i++)
                     to[i + 1] = to[i] + lengths[i];
                 return new Axis(points, to);
+            }
+
+            /// <summary>The actual length of the whole axis.</summary>
+            public double Length
+            {
+                get { return to[to.Length - 1]; }
             }
 
             public int Map(int value)
