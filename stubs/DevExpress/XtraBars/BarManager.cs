@@ -94,6 +94,7 @@ namespace DevExpress.XtraBars
         public BarDockControl()
         {
             this.GripStyle = ToolStripGripStyle.Hidden;
+            this.LayoutStyle = ToolStripLayoutStyle.Flow;
         }
     }
 

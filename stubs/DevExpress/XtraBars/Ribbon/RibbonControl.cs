@@ -68,6 +68,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             this.Dock = DockStyle.Top;
             this.GripStyle = ToolStripGripStyle.Hidden;
+            this.LayoutStyle = ToolStripLayoutStyle.Flow;
             this.pages.Changed += (s, e) => this.Rebuild();
         }
 
