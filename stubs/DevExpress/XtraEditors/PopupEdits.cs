@@ -43,6 +43,14 @@ namespace DevExpress.XtraEditors
         {
             ComboBox box = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown };
             box.SelectionChangeCommitted += (s, e) => this.SetValueFromUser(box.SelectedItem);
+            // Mono keeps the text scrolled as far as it was while the box was narrower; it is shown from its start again.
+            box.SizeChanged += (s, e) =>
+            {
+                if (box.DropDownStyle == ComboBoxStyle.DropDown && !box.Focused)
+                {
+                    box.Select(0, 0);
+                }
+            };
             return this.HookText(box);
         }
 
