@@ -509,7 +509,7 @@ namespace DevExpress.XtraLayout
                        : new Span(item.Location.Y, item.Location.Y + item.Size.Height, item.CanStretch(false), item.IsShown ? Need(item, false) : 0);
         }
 
-        /// <summary>The least length an item takes on an axis: a fixed item its designer length, a growing control none, a group what its shown items take.</summary>
+        /// <summary>The least length an item takes on an axis: a fixed item its designer length, a growing one its custom minimum, a group what its shown items take.</summary>
         public static int Need(BaseLayoutItem item, bool horizontal)
         {
             var tabbed = item as TabbedControlGroup;
@@ -526,7 +526,9 @@ namespace DevExpress.XtraLayout
                 return (int)Math.Ceiling(Axis.Build(items.Where(i => i.IsShown).Select(i => SpanOf(i, horizontal)).ToList(), hidden, 0).Length)
                        + (horizontal ? inset.Horizontal : inset.Vertical);
             }
-            return item.CanStretch(horizontal) ? 0 : horizontal ? item.Size.Width : item.Size.Height;
+            if (!item.CanStretch(horizontal))
+                return horizontal ? item.Size.Width : item.Size.Height;
+            return item.SizeConstraintsType != SizeConstraintsType.Custom ? 0 : horizontal ? item.MinSize.Width : item.MinSize.Height;
         }
 
         public struct Span
