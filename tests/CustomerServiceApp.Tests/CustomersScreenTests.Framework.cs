@@ -42,7 +42,10 @@ namespace CustomerServiceApp.Tests
 
             Command("Edit").PerformClick();
             Assert.False(firstname.Properties.ReadOnly);
-            Type(details, "FirstnameTextEdit", "Janet");
+            // Typed with the focus still in the field: the command bar takes no focus.
+            var typed = firstname.Controls.OfType<TextBox>().Single();
+            typed.Focus();
+            typed.Text = "Janet";
             Command("Save").PerformClick();
 
             Assert.True(firstname.Properties.ReadOnly);

@@ -192,6 +192,12 @@ namespace Sfb.Shared.Forms.Data
         /// </summary>
         public virtual void Save(bool overwrite)
         {
+            // The command bar takes no focus: the editor still being typed in writes its value first, as leaving it does.
+            foreach (var binding in Descendants(this).OfType<BaseEdit>().Where(e => e.ContainsFocus).SelectMany(e => e.DataBindings.Cast<Binding>()))
+            {
+                if (binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation)
+                    binding.WriteValue();
+            }
             var session = DetailSession;
             if (session == null)
                 return;
