@@ -93,9 +93,11 @@ namespace CustomerServiceApp.Tests
         [Fact]
         public void ContainerCommandIsEnabledOnlyWhileItsCanIsTrue()
         {
+            // A window narrower than its commands: the command sits in the bar's overflow.
+            MainForm.Instance.Width = 300;
             var overview = OpenOverview(userOid);
             var changePassword = Command("Change Password");
-            Assert.True(changePassword.Visible);
+            Assert.Equal(ToolStripItemPlacement.Overflow, changePassword.Placement);
             Assert.True(overview.CanUserChangePassword);
             Assert.True(changePassword.Enabled);
 

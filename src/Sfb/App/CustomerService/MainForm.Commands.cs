@@ -60,8 +60,10 @@ namespace Sfb.App.CustomerService
         {
             foreach (var command in containerCommands)
             {
-                command.Button.Visible = activeContainer != null && command.Applies(activeContainer);
-                command.Button.Enabled = command.Button.Visible && command.CanExecute(activeContainer);
+                // Visible reads false for a command in the overflow: enable from whether the command applies.
+                var applies = activeContainer != null && command.Applies(activeContainer);
+                command.Button.Visible = applies;
+                command.Button.Enabled = applies && command.CanExecute(activeContainer);
             }
         }
 
