@@ -5,6 +5,7 @@ namespace ReportLib
     using System.Globalization;
     using System.IO;
     using System.Linq;
+    using System.Threading;
 
     using PdfSharp.Drawing;
     using PdfSharp.Fonts;
@@ -82,7 +83,20 @@ namespace ReportLib
                 document.Info.Subject = string.Format("{0} {1}", test.CertificateTitle, test.CertificateSurrogateNumber).Trim();
                 document.Info.Author = test.IssuedBy == null ? null : test.IssuedBy.FullName;
 
-                var page = document.AddPage();
+                // A new page reads the current region, which Mono has none of for a neutral culture
+                // (Program sets "en"): the page is added under the culture's specific one.
+                var culture = Thread.CurrentThread.CurrentCulture;
+                PdfPage page;
+                try
+                {
+                    Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture(culture.Name);
+                    page = document.AddPage();
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
+
                 page.Size = PdfSharp.PageSize.A4;
                 using (var graphics = XGraphics.FromPdfPage(page))
                 {

@@ -1,9 +1,11 @@
 namespace CustomerServiceApp.Tests
 {
     using System;
+    using System.Globalization;
     using System.IO;
     using System.Linq;
     using System.Text;
+    using System.Threading;
     using System.Windows.Forms;
 
     using CommonFormsLib.Components;
@@ -149,14 +151,25 @@ namespace CustomerServiceApp.Tests
         public void CertificatePdfNamesTheTraineeAndIsKeptOnTheTest()
         {
             int oid;
+            var culture = Thread.CurrentThread.CurrentCulture;
             using (var uow = new UnitOfWork())
             {
+                // Under the neutral culture that Program sets, with the region read afresh as in a new process.
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en");
+                CultureInfo.CurrentCulture.ClearCachedData();
                 var test = IssuedTest(uow);
                 oid = test.Oid;
-                using (var pdf = PdfReader.Open(CertificateHelper.CreatePdfFromCertificate(test, true), PdfDocumentOpenMode.Import))
+                try
                 {
-                    Assert.Equal(1, pdf.PageCount);
-                    Assert.Contains("Jane Doe", pdf.Info.Title);
+                    using (var pdf = PdfReader.Open(CertificateHelper.CreatePdfFromCertificate(test, true), PdfDocumentOpenMode.Import))
+                    {
+                        Assert.Equal(1, pdf.PageCount);
+                        Assert.Contains("Jane Doe", pdf.Info.Title);
+                    }
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
                 }
             }
 
