@@ -61,7 +61,11 @@ namespace CustomerServiceApp.Tests
 
         private static CertificationProcessWizardForm Open(Test test)
         {
-            var wizard = new CertificationProcessWizardForm();
+            return Open(new CertificationProcessWizardForm(), test);
+        }
+
+        private static CertificationProcessWizardForm Open(CertificationProcessWizardForm wizard, Test test)
+        {
             wizard.Init(test);
             wizard.Show();
             return wizard;
@@ -283,6 +287,38 @@ namespace CustomerServiceApp.Tests
             Assert.False(old.IsCertificateIssued);
             Assert.True(old.ReplacedBy.IsCertificateIssued);
             Assert.NotEqual(old.CertificateSurrogateNumber, old.ReplacedBy.CertificateSurrogateNumber);
+        }
+
+        [Fact]
+        public void AReusedWizardIssuesEachCertificateToItsOwnTrainee()
+        {
+            using (var uow = Session)
+            {
+                var carl = new Customer(uow) { Principal = "ccorp", Firstname = "Carl", Surname = "Corp" };
+                var test = new Test(uow) { Training = TrainingHelper.CreateDemoTraining(carl, new XPCollection<Course>(uow, null).Single(), 30), ScorePossible = 10, ScoreAchieved = 9 };
+                test.Issue(null, null, CertificateHandler.HandleNumberType.Certificate);
+                // The confirming administrator's certification account, which the password dialog hands on.
+                new User(uow) { Person = new Person(uow) { Customer = uow.GetObjectByKey<Customer>(1) } };
+                uow.CommitChanges();
+            }
+
+            // As the test details keep their wizard: a new certificate for Jane, then a reissue for Carl.
+            using (var wizard = new CertificationProcessWizardForm())
+            {
+                foreach (var action in new[] { 1, 3 })
+                {
+                    using (var uow = Session)
+                    {
+                        Open(wizard, new XPCollection<Test>(uow, null).Single(t => t.Training.Customer.Firstname == (action == 1 ? "Jane" : "Carl")));
+                        PassChecks(wizard, action);
+                        Choose(wizard, "CourseAndCertificateDetailsActionRadioGroup", 2);
+                        Next(wizard, "admin");
+                    }
+                }
+            }
+
+            var tests = new XPCollection<Test>(Session, null).Where(t => t.IsCertificateIssued).ToList();
+            Assert.Equal(new[] { "Jane Doe", "Carl Corp" }, tests.Select(t => t.IssuedToFullName));
         }
 
         [Fact]

@@ -57,8 +57,9 @@ namespace Sfb.App.CustomerService.ContentProcessControls
             Log.Info("Loading Certification Wizard, Initializing data");
             this.test = test;
             // testOld must start as null for each test. The replace path uses it to tell the first
-            // replacement from a repeat visit.
+            // replacement from a repeat visit. The trainee of a previous run is forgotten too.
             testOld = null;
+            currentUSer = null;
             unitOfWork = test.UnitOfWork;
             config = new CertificationConfig(unitOfWork);
 
