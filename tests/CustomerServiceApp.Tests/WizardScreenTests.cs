@@ -1,5 +1,7 @@
 namespace CustomerServiceApp.Tests
 {
+    using System;
+    using System.IO;
     using System.Linq;
     using System.Windows.Forms;
 
@@ -7,8 +9,12 @@ namespace CustomerServiceApp.Tests
 
     using CommonLib.Enums;
 
+    using CustomerServiceApp.ContentOverviewControls;
+
     using DevExpress.Xpo;
     using DevExpress.XtraEditors;
+    using DevExpress.XtraGrid;
+    using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraWizard;
 
     using Drarovio.Peristence.Management.Certification;
@@ -319,6 +325,52 @@ namespace CustomerServiceApp.Tests
 
             var tests = new XPCollection<Test>(Session, null).Where(t => t.IsCertificateIssued).ToList();
             Assert.Equal(new[] { "Jane Doe", "Carl Corp" }, tests.Select(t => t.IssuedToFullName));
+        }
+
+        [Fact]
+        public void AReissueFromTheTestDetailsMailsTheReplacementsCertificate()
+        {
+            using (var uow = Session)
+            {
+                StoredTest(uow).Issue(null, null, CertificateHandler.HandleNumberType.Certificate);
+                uow.CommitChanges();
+            }
+            var main = MainForm.Instance;
+            main.Show();
+            main.ExecuteDisplayContainerForm<TestsOverviewControl>("TestMe/Certificate Overview");
+            Find<ComboBoxEdit>(main, "filterCollectionComboBoxEdit").SelectedItem = "No Filter";
+            var view = (GridView)Find<GridControl>(main, "mainGridControl").MainView;
+            view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).Single(r => (int)view.GetRowCellValue(r, "Oid") == StoredTest(Session).Oid);
+            Application.DoEvents();
+
+            var pickup = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Mail");
+            var mails = Directory.Exists(pickup) ? Directory.GetFiles(pickup) : new string[0];
+            var driven = false;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var wizard = Application.OpenForms.OfType<CertificationProcessWizardForm>().FirstOrDefault(f => f.Visible);
+                    var confirmation = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Confirm Certificate Notification");
+                    if (wizard != null && !driven)
+                    {
+                        driven = true;
+                        PassChecks(wizard, 3);
+                        Choose(wizard, "CourseAndCertificateDetailsActionRadioGroup", 2);
+                        Next(wizard, "admin");
+                        Next(wizard);
+                        Next(wizard);
+                    }
+                    else if (confirmation != null)
+                        confirmation.Controls.OfType<Button>().Single(b => b.Text.Replace("&", string.Empty) == "Yes").PerformClick();
+                };
+                timer.Start();
+                ((ToolStrip)main.Controls.Find("commandToolStrip", true)[0]).Items.OfType<ToolStripButton>().Single(b => b.Text == "Certification Process").PerformClick();
+            }
+            main.Close();
+
+            var mail = File.ReadAllText(Assert.Single(Directory.GetFiles(pickup).Except(mails)));
+            Assert.Contains(StoredTest(Session).ReplacedBy.CertificateSurrogateNumber, mail);
         }
 
         [Fact]

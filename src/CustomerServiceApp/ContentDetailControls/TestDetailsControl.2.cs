@@ -235,6 +235,13 @@ namespace CustomerServiceApp.ContentDetailControls
                 MainFormController.SplashScreenManager.CloseWaitForm();
 
                 var result = MainFormController.ShowDialog(certificationWizard);
+                // A reissue rejects the test and replaces it by a newly issued one, whose
+                // certificate is the one to send.
+                if (test.Status == Status.Rejected && test.ReplacedBy != null)
+                {
+                    test = test.ReplacedBy;
+                }
+
                 // Sending happens only when the wizard returns OK and the test actually reached
                 // Done; any other result just refreshes.
                 if (result == System.Windows.Forms.DialogResult.OK && test.Status == Status.Done)
