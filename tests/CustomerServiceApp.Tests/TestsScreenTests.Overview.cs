@@ -205,7 +205,7 @@ namespace CustomerServiceApp.Tests
         }
 
         [Fact]
-        public void DetailsSendTheTrackingMailAndRemoveTheSupervisor()
+        public void DetailsSendAndClearTheTrackingAndRemoveTheSupervisor()
         {
             StoreTests();
             using (var uow = new UnitOfWork())
@@ -231,11 +231,17 @@ namespace CustomerServiceApp.Tests
             Assert.Contains("RR123", mail);
             Assert.Contains("john.doe@localhost", mail);
 
+            var clear = Field<SimpleButton>(details, "trainingHardcopyClearTrackingSimpleButton");
+            Assert.False(clear.Enabled);
             details.Edit(false);
+            Assert.True(clear.Enabled);
+            clear.PerformClick();
             var supervisor = Field<LookUpEdit>(details, "SupervisorSelectLookUpEdit");
             Answering("Yes", () => supervisor.PerformClick(supervisor.Properties.Buttons.Cast<EditorButton>().Single(b => b.Kind == ButtonPredefines.Delete)));
             details.Save(false);
             Assert.Null(new UnitOfWork().GetObjectByKey<Test>(pendingOid).Supervisor);
+            Assert.Empty(new UnitOfWork().GetObjectByKey<Test>(pendingOid).Training.HardCopyTrackingNumber ?? string.Empty);
+            Assert.False(clear.Enabled);
 
             // The replaced test opens in a details window of its own.
             var replaces = Field<ButtonEdit>(details, "ReplacesOidButtonEdit");

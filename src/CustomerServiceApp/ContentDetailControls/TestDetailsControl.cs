@@ -390,12 +390,20 @@ namespace CustomerServiceApp.ContentDetailControls
             CanSendCertificate = false;
             CanIssueAndSendCertificate = false;
 
-            // The tracking-email button is disabled when locked, while the clear-tracking button
-            // is set to enabled.
+            // Both tracking buttons are disabled when locked; the clear-tracking button empties
+            // the editors for the next Save and is enabled only while editing (UnlockData).
             trainingHardcopySendTrackingEmailSimpleButton.Enabled = false;
-            trainingHardcopyClearTrackingSimpleButton.Enabled = true;
+            trainingHardcopyClearTrackingSimpleButton.Enabled = false;
 
             base.LockData();
+        }
+        /// <summary>
+        /// While the test is edited, its tracking info can be cleared.
+        /// </summary>
+        protected override void UnlockData()
+        {
+            base.UnlockData();
+            trainingHardcopyClearTrackingSimpleButton.Enabled = true;
         }
         /// <summary>
         /// Shows the test with this oid and then limits the assigned-tasks source to that same oid.
