@@ -113,14 +113,14 @@ namespace CustomerServiceApp.Tests
         }
 
         /// <summary>
-        /// Drops the objects onto the grid's row that shows <paramref name="rowText"/> as the mouse does, and
-        /// confirms the drop; returns the confirmation's text.
+        /// Drops the objects onto the grid's row that shows <paramref name="rowText"/> (with null onto the grid's
+        /// empty area) as the mouse does, and confirms the drop; returns the confirmation's text.
         /// </summary>
         private static string DropAndConfirm<T>(GridControl grid, string rowText, params T[] objects) where T : XPObject
         {
             var inner = grid.Controls.OfType<DataGridView>().First();
-            var row = inner.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.FormattedValue, rowText)));
-            var bounds = inner.GetRowDisplayRectangle(row.Index, false);
+            var row = inner.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.FormattedValue, rowText)));
+            var bounds = row == null ? new Rectangle(10, inner.Height - 10, 0, 0) : inner.GetRowDisplayRectangle(row.Index, false);
             var point = inner.PointToScreen(new Point(bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2));
             var data = new DataObject(new DragDropData(new Control(), new DragDropCondition<T>(), objects.ToList()));
             string shown = null;
@@ -241,8 +241,14 @@ namespace CustomerServiceApp.Tests
         }
 
         [Fact]
-        public void ACountryDroppedOnAManufacturerIsRestrictedForIt()
+        public void AManufacturersFirstRestrictedCountryIsDroppedOntoItsEmptyGrid()
         {
+            using (var uow = new UnitOfWork())
+            {
+                var countries = uow.GetObjectByKey<Publisher>(publisherOid).ForbiddenCountrys;
+                countries.Remove(countries.Single());
+                uow.CommitChanges();
+            }
             var main = MainForm.Instance;
             main.Show();
             var screen = Open<ManufacturerDetailControl>(main, "Manufacturer Details");
@@ -252,15 +258,14 @@ namespace CustomerServiceApp.Tests
             using (var uow = new UnitOfWork())
             {
                 var lemuria = new XPCollection<Country>(uow, null).Single(c => c.CountryName == "Lemuria");
-                var shown = DropAndConfirm(Field<GridControl>(screen, "restrictedCountriesGridControl"), "Atlantis", lemuria);
+                var shown = DropAndConfirm(Field<GridControl>(screen, "restrictedCountriesGridControl"), null, lemuria);
                 Assert.Contains("Country Lemuria (LE)", shown);
             }
             using (var uow = new UnitOfWork())
             {
-                var names = uow.GetObjectByKey<Publisher>(publisherOid).ForbiddenCountrys.Select(c => c.CountryName).OrderBy(n => n);
-                Assert.Equal(new[] { "Atlantis", "Lemuria" }, names);
+                Assert.Equal("Lemuria", uow.GetObjectByKey<Publisher>(publisherOid).ForbiddenCountrys.Single().CountryName);
             }
-            Assert.Equal(new object[] { "Atlantis", "Lemuria" }, Column(Grid(screen, "restrictedCountriesGridView"), "CountryName").OrderBy(n => n));
+            Assert.Equal(new object[] { "Lemuria" }, Column(Grid(screen, "restrictedCountriesGridView"), "CountryName"));
             main.Close();
         }
     }

@@ -115,7 +115,7 @@ namespace CustomerServiceApp.Helper.DragAndDrop
 
         public bool NeedsConfirmation { get; set; }
 
-        /// <summary>Runs on the drop with the target row's object and the dropped objects.</summary>
+        /// <summary>Runs on the drop with the target row's object (null where no row is under a details screen's drop) and the dropped objects.</summary>
         public Action<TTarget, List<TData>> DropDataHandler { get; set; }
 
         #endregion
@@ -124,7 +124,7 @@ namespace CustomerServiceApp.Helper.DragAndDrop
 
         bool IDropCondition.Accepts(object target, IList dataObjects)
         {
-            if (DropDataHandler == null || !(target is TTarget) || dataObjects == null || dataObjects.Count == 0)
+            if (DropDataHandler == null || target != null && !(target is TTarget) || dataObjects == null || dataObjects.Count == 0)
             {
                 return false;
             }

@@ -7,6 +7,7 @@ namespace CustomerServiceApp.Helper.DragAndDrop
 
     using CustomerServiceApp.Interfaces;
 
+    using Sfb.Shared.Forms.Data;
     using Sfb.Shared.Logging;
 
     /// <summary>
@@ -105,12 +106,17 @@ namespace CustomerServiceApp.Helper.DragAndDrop
 
         #region Drop
 
-        /// <summary>The drop condition that applies to the drag at the event's point, with its target and data.</summary>
+        /// <summary>
+        /// The drop condition that applies to the drag at the event's point, with its target and data. Where no object
+        /// is under the point (an empty grid), a details screen's control takes the drop with a null target: its
+        /// handlers act on the shown record.
+        /// </summary>
         private IDropCondition FindDropCondition(DragEventArgs e, out TObj target, out DragDropData data)
         {
             data = e.Data == null ? null : e.Data.GetData(typeof(DragDropData)) as DragDropData;
             target = data == null ? null : handler.GetObjectAt(control, control.PointToClient(new Point(e.X, e.Y)));
-            if (target == null)
+            var details = owner as BaseDetailsControl;
+            if (data == null || target == null && (details == null || details.CurrentObjectOid == -1))
             {
                 return null;
             }

@@ -93,13 +93,14 @@ namespace Sfb.Shared.Forms
 
         /// <summary>
         /// Reads a drop target and the dropped objects, which come from other sessions, into the
-        /// given unit of work, so that they can be changed and committed together.
+        /// given unit of work, so that they can be changed and committed together. A drop onto
+        /// no row (an empty grid) has no target and hands on null.
         /// </summary>
         public static void SyncronizePersistentObjects<TTarget, TData>(UnitOfWork unitOfWork, TTarget target, IEnumerable<TData> data, out TTarget syncronizedTarget, out List<TData> syncronizedData)
             where TTarget : XPObject
             where TData : XPObject
         {
-            syncronizedTarget = unitOfWork.GetObjectByKey<TTarget>(target.Oid);
+            syncronizedTarget = target == null ? null : unitOfWork.GetObjectByKey<TTarget>(target.Oid);
             syncronizedData = data.Select(d => unitOfWork.GetObjectByKey<TData>(d.Oid)).ToList();
         }
 
