@@ -1,7 +1,9 @@
 namespace CustomerServiceApp.Tests
 {
     using System;
+    using System.Drawing;
     using System.Linq;
+    using System.Reflection;
     using System.Windows.Forms;
 
     using CommonLib.Enums;
@@ -92,6 +94,19 @@ namespace CustomerServiceApp.Tests
                     }
                 };
             }
+        }
+
+        [Fact]
+        public void ADragHoveringOverATabsHeaderBringsItsScreenToTheFront()
+        {
+            Open<SoftwareOverviewControl>("Software Overview");
+            Open<CommercialCourseOverviewControl>("Commercial Course Properties Overview");
+            var tabs = (TabControl)MainForm.Instance.Controls.Find("documentTabControl", true)[0];
+            var header = tabs.GetTabRect(0);
+            var point = tabs.PointToScreen(new Point(header.X + header.Width / 2, header.Y + header.Height / 2));
+            var drag = new DragEventArgs(new DataObject("Radar Operation"), 0, point.X, point.Y, DragDropEffects.All, DragDropEffects.None);
+            typeof(Control).GetMethod("OnDragOver", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tabs, new object[] { drag });
+            Assert.Equal("Software Overview", tabs.SelectedTab.Text);
         }
 
         [Theory]

@@ -94,6 +94,8 @@ namespace Sfb.App.CustomerService
             this.documentTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.documentTabControl.Name = "documentTabControl";
             this.documentTabControl.MouseUp += new System.Windows.Forms.MouseEventHandler(this.documentTabControl_MouseUp);
+            this.documentTabControl.AllowDrop = true;
+            this.documentTabControl.DragOver += new System.Windows.Forms.DragEventHandler(this.documentTabControl_DragOver);
             // 
             // MainForm
             // 

@@ -258,6 +258,17 @@ namespace Sfb.App.CustomerService
             }
         }
 
+        /// <summary>A drag that hovers over a tab's header brings that tab to the front, so that the drag can go on onto its screen.</summary>
+        private void documentTabControl_DragOver(object sender, DragEventArgs e)
+        {
+            var point = documentTabControl.PointToClient(new System.Drawing.Point(e.X, e.Y));
+            for (var i = 0; i < documentTabControl.TabCount; i++)
+            {
+                if (documentTabControl.GetTabRect(i).Contains(point) && documentTabControl.SelectedIndex != i)
+                    documentTabControl.SelectedIndex = i;
+            }
+        }
+
         private void copyTestDefinitionToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new CustomerServiceApp.Forms.Tools.CopyTestDefinitionForm(this).Show(this);
