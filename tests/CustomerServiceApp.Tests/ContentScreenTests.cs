@@ -241,6 +241,28 @@ namespace CustomerServiceApp.Tests
         }
 
         [Fact]
+        public void ARestrictedCountryDeletedInTheManufacturersOwnWindowLeavesItsGrid()
+        {
+            var main = MainForm.Instance;
+            var screen = new ManufacturerDetailControl();
+            main.DisplayContentContrainerForm<OverviewContainerForm>(screen, true);
+            screen.DisplayItemByOid(publisherOid);
+            Field<DevExpress.XtraLayout.TabbedControlGroup>(screen, "tabbedControlGroup4").SelectedTabPageIndex = 1;
+            Application.DoEvents();
+            Grid(screen, "restrictedCountriesGridView").SelectRow(0);
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).SelectMany(f => f.Controls.OfType<Button>()).Where(b => b.Text.Replace("&", string.Empty) == "Yes").ToList().ForEach(b => b.PerformClick());
+                timer.Start();
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<GridControl>(screen, "restrictedCountriesGridControl"), new object[] { new KeyEventArgs(Keys.Delete) });
+            }
+
+            Assert.Empty(new UnitOfWork().GetObjectByKey<Publisher>(publisherOid).ForbiddenCountrys);
+            Assert.Empty(Column(Grid(screen, "restrictedCountriesGridView"), "CountryName"));
+            screen.FindForm().Close();
+        }
+
+        [Fact]
         public void AManufacturersFirstRestrictedCountryIsDroppedOntoItsEmptyGrid()
         {
             using (var uow = new UnitOfWork())

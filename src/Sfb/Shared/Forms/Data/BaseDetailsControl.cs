@@ -293,8 +293,14 @@ namespace Sfb.Shared.Forms.Data
                 handler(this, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// Tells of a change the control stored: its own lists show it, wherever the control sits,
+        /// and an overview around it reads its rows again.
+        /// </summary>
         protected void OnDataRefreshed()
         {
+            foreach (var source in additionalDataSources.Where(s => s.Value).Select(s => s.Key))
+                ReloadSource(source);
             var handler = DataRefreshed;
             if (handler != null)
                 handler(this, EventArgs.Empty);
