@@ -47,12 +47,15 @@ namespace CustomerServiceApp.Tests
         }
 
         [Fact]
-        public void PackageDefinitionDetailsShowTheDefinition()
+        public void PackageDefinitionDetailsShowTheDefinitionAndItsBoughtPackages()
         {
             int oid;
             using (var uow = new UnitOfWork())
             {
                 var definition = new PackageDefinition(uow) { Title = "Ten Courses", Quantity = 10, PriceBase = 100, DiscountPercent = 10, VatPercent = 19, BookingStatus = BookingStatus.Bookable };
+                var buyer = new PersistenceModel.Management.MasterData.Customer(uow) { Principal = "jdoe", Firstname = "Jane", Surname = "Doe" };
+                new Package(uow) { Name = "Ten Courses", Quantity = 10, PackageDefinition = definition, Payment = new Payment(uow) { Customer = buyer } };
+                new Package(uow) { Name = "Other", Quantity = 1, Payment = new Payment(uow) { Customer = buyer } };
                 uow.CommitChanges();
                 oid = definition.Oid;
             }
@@ -64,6 +67,9 @@ namespace CustomerServiceApp.Tests
             Assert.Equal(90, Convert.ToDouble(Editor<SpinEdit>(details, "PriceNetSpinEdit").EditValue), 6);
             Assert.Equal(17.1, Convert.ToDouble(Editor<SpinEdit>(details, "VatSpinEdit").EditValue), 6);
             Assert.Equal(107.1, Convert.ToDouble(Editor<SpinEdit>(details, "PriceGrossSpinEdit").EditValue), 6);
+            var bought = (GridView)Editor<GridControl>(details, "buyedPackagesGridControl").MainView;
+            Assert.Equal(1, bought.DataRowCount);
+            Assert.Equal("Jane Doe", bought.GetRowCellValue(0, "Payment.Customer.FullName"));
             MainForm.Instance.Close();
         }
 

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 using CommonLib.Enums;
 
+using DevExpress.Data.Filtering;
 using DevExpress.XtraDataLayout;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
@@ -26,6 +27,8 @@ namespace CustomerServiceApp.ContentDetailControls
         private XPServerCollectionSource packageDefinitionXpServerCollectionSource;
         private UnitOfWork unitOfWork;
         private XPInstantFeedbackSource buyedPackagesXpInstantFeedbackSource;
+        private DevExpress.XtraGrid.GridControl buyedPackagesGridControl;
+        private DevExpress.XtraGrid.Views.Grid.GridView buyedPackagesGridView;
         private SplitContainerControl mainSplitContainerControl;
         private DataLayoutControl dataLayoutControl1;
         private SpinEdit OidSpinEdit;
@@ -149,6 +152,13 @@ namespace CustomerServiceApp.ContentDetailControls
             }
         }
 
+        /// <summary>The bought packages list shows the packages of the shown definition.</summary>
+        protected override void CheckControlCapabilities()
+        {
+            base.CheckControlCapabilities();
+            buyedPackagesXpInstantFeedbackSource.FixedFilterCriteria = new BinaryOperator("PackageDefinition.Oid", CurrentObjectOid);
+        }
+
         #endregion // Control business methods
 
         /// <summary>
@@ -172,6 +182,8 @@ namespace CustomerServiceApp.ContentDetailControls
             this.packageDefinitionXpServerCollectionSource = new DevExpress.Xpo.XPServerCollectionSource(this.components);
             this.unitOfWork = new DevExpress.Xpo.UnitOfWork(this.components);
             this.buyedPackagesXpInstantFeedbackSource = new DevExpress.Xpo.XPInstantFeedbackSource(this.components);
+            this.buyedPackagesGridControl = new DevExpress.XtraGrid.GridControl();
+            this.buyedPackagesGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.mainSplitContainerControl = new DevExpress.XtraEditors.SplitContainerControl();
             this.dataLayoutControl1 = new DevExpress.XtraDataLayout.DataLayoutControl();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -329,6 +341,28 @@ namespace CustomerServiceApp.ContentDetailControls
             // 
             this.buyedPackagesXpInstantFeedbackSource.ObjectType = typeof(PersistenceModel.Management.Commercial.Package);
             // 
+            // buyedPackagesGridControl
+            // 
+            this.buyedPackagesGridControl.DataSource = this.buyedPackagesXpInstantFeedbackSource;
+            this.buyedPackagesGridControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.buyedPackagesGridControl.MainView = this.buyedPackagesGridView;
+            this.buyedPackagesGridControl.Name = "buyedPackagesGridControl";
+            this.buyedPackagesGridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.buyedPackagesGridView});
+            // 
+            // buyedPackagesGridView
+            // 
+            this.buyedPackagesGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Payment", FieldName = "Payment.Oid", Visible = true, VisibleIndex = 0 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Customer", FieldName = "Payment.Customer.FullName", Visible = true, VisibleIndex = 1 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Package", FieldName = "Name", Visible = true, VisibleIndex = 2 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Quantity", FieldName = "Quantity", Visible = true, VisibleIndex = 3 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Remaining", FieldName = "Remaining", Visible = true, VisibleIndex = 4 }});
+            this.buyedPackagesGridView.GridControl = this.buyedPackagesGridControl;
+            this.buyedPackagesGridView.Name = "buyedPackagesGridView";
+            this.buyedPackagesGridView.OptionsBehavior.Editable = false;
+            this.buyedPackagesGridView.OptionsView.ShowGroupPanel = false;
+            // 
             // mainSplitContainerControl
             // 
             this.mainSplitContainerControl.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -338,6 +372,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.mainSplitContainerControl.Name = "mainSplitContainerControl";
             this.mainSplitContainerControl.Panel1.Controls.Add(this.dataLayoutControl1);
             this.mainSplitContainerControl.Panel1.Text = "Panel1";
+            this.mainSplitContainerControl.Panel2.Controls.Add(this.buyedPackagesGridControl);
             this.mainSplitContainerControl.Panel2.Text = "Panel2";
             this.mainSplitContainerControl.Size = new System.Drawing.Size(471, 588);
             this.mainSplitContainerControl.SplitterPosition = 210;
