@@ -38,6 +38,7 @@ namespace CustomerServiceApp.Tests
         [InlineData(2, 100.0, 10.0, 19.0, true, 180.0, 34.2, 214.2)]
         [InlineData(2, 100.0, 10.0, 19.0, false, 180.0, 34.2, 180.0)]
         [InlineData(3, 9.99, 15.0, 19.0, true, 25.47, 4.83, 30.3)]
+        [InlineData(1, 427.5, 0.0, 19.0, true, 427.5, 81.23, 508.73)]
         public void PaymentTotalsFollowQuantityPriceDiscountAndVat(int quantity, double priceBase, double discount, double vat, bool isVat,
                                                                    double total, double totalVat, double totalReal)
         {

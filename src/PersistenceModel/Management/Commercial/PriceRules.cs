@@ -23,10 +23,10 @@ namespace PersistenceModel.Management.Commercial
             return Percent(Net(priceBase, discountPercent), vatPercent);
         }
 
-        /// <summary>The percentage of an amount, rounded to the cent.</summary>
+        /// <summary>The percentage of an amount, rounded to the cent in decimal, so that a half cent rounds up.</summary>
         public static double Percent(double amount, double percent)
         {
-            return Math.Round(amount * percent / 100, 2, MidpointRounding.AwayFromZero);
+            return (double)Math.Round((decimal)amount * (decimal)percent / 100, 2, MidpointRounding.AwayFromZero);
         }
     }
 }
