@@ -153,7 +153,7 @@ namespace CustomerServiceApp.Tests
         }
 
         [Fact]
-        public void NewPaymentFormCreatesACompanyOrderFromAPackageDefinition()
+        public void NewPaymentFormCreatesACompanyOrderFromAPackageDefinitionAndClearsForTheNext()
         {
             WithNewPaymentForm((form, uow) =>
             {
@@ -162,9 +162,22 @@ namespace CustomerServiceApp.Tests
                 Assert.Equal("Bremen", Field<TextEdit>(form, "billingAddressCityTextEdit").EditValue);
                 Field<BarEditItem>(form, "packageDefinitionSelectionBarEditItem").EditValue = uow.GetObjectByKey<PackageDefinition>(definitionOid);
                 Field<BarButtonItem>(form, "addPackageBarButtonItem").PerformClick();
+                // A second package, removed again from the order.
+                Field<BarButtonItem>(form, "addPackageBarButtonItem").PerformClick();
+                Pump(800);
+                var packages = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "packagesGridView");
+                packages.ClearSelection();
+                packages.SelectRow(1);
+                Field<BarButtonItem>(form, "removePackageBarButtonItem").PerformClick();
                 Pump(800);
 
-                Answering(f => new[] { "Cancel", "Yes", "OK" }, () => Field<BarButtonItem>(form, "createPaymentBarButtonItem").PerformClick());
+                // Yes to the summary, then No (a new payment, the form cleared) to the question for another payment.
+                Answering(f => f.Controls.OfType<Button>().Any(b => b.Text.Contains("Cancel")) ? new[] { "No" } : new[] { "Yes", "OK" },
+                          () => Field<BarButtonItem>(form, "createPaymentBarButtonItem").PerformClick());
+                Pump(800);
+                Assert.True(form.Visible);
+                Assert.All(new[] { "orderedBySelectorBarEditItem", "orderedForPersonalBarEditItem", "orderedForCorporateBarEditItem", "billingAddressSlectorbarEditItem" },
+                           selector => Assert.Null(Field<BarEditItem>(form, selector).EditValue));
             });
 
             using (var check = new UnitOfWork())
@@ -173,12 +186,35 @@ namespace CustomerServiceApp.Tests
                 Assert.Equal(companyOid, payment.CustomerGroup.Oid);
                 Assert.Null(payment.Customer);
                 Assert.Equal("Bremen", payment.Address.City);
-                var package = payment.Packages.Single();
+                var package = new XPCollection<Package>(check, null).Single();
+                Assert.Same(payment, package.Payment);
                 Assert.Equal("Radar x5", package.Name);
                 Assert.Equal(5, package.Quantity);
                 Assert.Equal(companyOid, package.UsedByCompany.Oid);
                 Assert.Equal(400.0, payment.Total, 2);
             }
+        }
+
+        [Fact]
+        public void APersonalOrderWithAPackageWithoutCourseIsRefused()
+        {
+            WithNewPaymentForm((form, uow) =>
+            {
+                var customer = uow.GetObjectByKey<Customer>(customerOid);
+                Field<BarEditItem>(form, "orderedBySelectorBarEditItem").EditValue = customer;
+                Field<BarEditItem>(form, "orderedForPersonalBarEditItem").EditValue = customer;
+                // A package without a course, then one of two trainings.
+                Field<BarButtonItem>(form, "addPackageBarButtonItem").PerformClick();
+                var course = uow.GetObjectByKey<Course>(courseOid);
+                course.Quantity = 2;
+                Field<BarEditItem>(form, "courseSelectionBarEditItem").EditValue = course;
+                Field<BarButtonItem>(form, "addPackageBarButtonItem").PerformClick();
+                Pump(800);
+
+                Answering(f => new[] { "Cancel", "Yes", "OK" }, () => Field<BarButtonItem>(form, "createPaymentBarButtonItem").PerformClick());
+            });
+
+            Assert.Empty(new XPCollection<Payment>(new UnitOfWork(), null));
         }
 
         [Fact]

@@ -523,8 +523,9 @@ namespace CustomerServiceApp.ContentProcessControls
                     message.AppendLine("this causes creation of multiple Trainings for the Same Course");
                     Log.Warn(message.ToString());
 
-                    // Not set when an error was already found, since true must not be downgraded.
-                    result = false;
+                    // Kept as an error when one was already found, since true must not be downgraded.
+                    if (result != true)
+                        result = false;
                 }
 
                 // check for course assignment
@@ -769,6 +770,10 @@ namespace CustomerServiceApp.ContentProcessControls
                 // A personal order keeps the new address with its customer.
                 (payment.CustomerGroup != null ? payment.CustomerGroup.BillingAddresses : payment.Customer.BillingAddresses).Add(newBillingAddress);
             }
+
+            // Packages removed from the order are not stored.
+            unusedPackages.ForEach(p => unitOfWork.Delete(p));
+            unusedPackages.Clear();
 
             Log.Debug("All configuration Operation on Payment are complete, commit changes to DB");
             // The payment, its packages, trainings and address changes are all saved in this one

@@ -312,6 +312,12 @@ namespace CustomerServiceApp.ContentProcessControls {
                 // the delay.
                 initThread.IsBackground = true;
                 initThread.Start();
+            } else {
+                // A new customer: the selectors are cleared with the payment.
+                this.orderedBySelectorBarEditItem.EditValue = null;
+                this.orderedForPersonalBarEditItem.EditValue = null;
+                this.orderedForCorporateBarEditItem.EditValue = null;
+                this.billingAddressSlectorbarEditItem.EditValue = null;
             }
             // Bindings are refreshed right away. The delayed restore may still change the
             // selectors afterwards.
