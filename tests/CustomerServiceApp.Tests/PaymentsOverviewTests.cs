@@ -132,6 +132,13 @@ namespace CustomerServiceApp.Tests
         [Fact]
         public void OverviewShowsThePaymentsOfItsPresetFilters()
         {
+            using (var uow = new UnitOfWork())
+            {
+                // Ordered at noon of the previous month's last day.
+                var now = DateTime.UtcNow;
+                uow.GetObjectByKey<Payment>(companyOid).OrderDate = new DateTime(now.Year, now.Month, 1, 0, 0, 0, DateTimeKind.Utc).AddHours(-12);
+                uow.CommitChanges();
+            }
             var overview = OpenOverview();
             var view = Field<GridView>(overview, "mainGridView");
             var presets = Field<ComboBoxEdit>(overview, "StandardFilterComboBoxEdit");
@@ -140,6 +147,7 @@ namespace CustomerServiceApp.Tests
             presets.SelectedIndex = 2;
             Assert.Contains(newOid, Oids(view));
             presets.SelectedIndex = 1;
+            Assert.Contains(companyOid, Oids(view));
             Assert.DoesNotContain(cardOid, Oids(view));
             Assert.DoesNotContain(newOid, Oids(view));
             MainForm.Instance.Close();

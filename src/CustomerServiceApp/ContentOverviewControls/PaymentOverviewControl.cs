@@ -186,13 +186,13 @@ namespace CustomerServiceApp.ContentOverviewControls
 
             // "Ecert" starts from the operands of "Standard", excludes credit-card payments, and
             // limits order dates to the twelve full months before the current one. For example, in
-            // March it covers 1 March of the previous year through the last day of February,
-            // computed in UTC.
+            // March it covers 1 March of the previous year through the end of the last day of
+            // February, computed in UTC.
             var filterEcert =
                 new GroupOperator(GroupOperatorType.And, filterorder.Operands);
 
             filterEcert.Operands.Add(new BinaryOperator(Payment.PropertyName<PaymentType>(x => x.PaymentType), PaymentType.CreditCard, BinaryOperatorType.NotEqual));
-            filterEcert.Operands.Add(new BetweenOperator(Payment.PropertyName<DateTime?>(x => x.OrderDate), DateTimeMethodExtender.FirstDayOfMonth(DateTime.UtcNow).AddYears(-1), DateTimeMethodExtender.FirstDayOfMonth(DateTime.UtcNow).AddDays(-1)));
+            filterEcert.Operands.Add(new BetweenOperator(Payment.PropertyName<DateTime?>(x => x.OrderDate), DateTimeMethodExtender.FirstDayOfMonth(DateTime.UtcNow).AddYears(-1), DateTimeMethodExtender.FirstDayOfMonth(DateTime.UtcNow).AddTicks(-1)));
 
 
             filterCollection.Add("Standard", filterorder.ToString());
