@@ -42,7 +42,10 @@ namespace CustomerServiceApp.Tests
 
             Command("Edit").PerformClick();
             Assert.False(firstname.Properties.ReadOnly);
-            Type(details, "FirstnameTextEdit", "Janet");
+            // Typed with the focus still in the field: the command bar takes no focus.
+            var typed = firstname.Controls.OfType<TextBox>().Single();
+            typed.Focus();
+            typed.Text = "Janet";
             Command("Save").PerformClick();
 
             Assert.True(firstname.Properties.ReadOnly);
@@ -90,9 +93,11 @@ namespace CustomerServiceApp.Tests
         [Fact]
         public void ContainerCommandIsEnabledOnlyWhileItsCanIsTrue()
         {
+            // A window narrower than its commands: the command sits in the bar's overflow.
+            MainForm.Instance.Width = 300;
             var overview = OpenOverview(userOid);
             var changePassword = Command("Change Password");
-            Assert.True(changePassword.Visible);
+            Assert.Equal(ToolStripItemPlacement.Overflow, changePassword.Placement);
             Assert.True(overview.CanUserChangePassword);
             Assert.True(changePassword.Enabled);
 

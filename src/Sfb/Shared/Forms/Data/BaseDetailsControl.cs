@@ -192,6 +192,12 @@ namespace Sfb.Shared.Forms.Data
         /// </summary>
         public virtual void Save(bool overwrite)
         {
+            // The command bar takes no focus: the editor still being typed in writes its value first, as leaving it does.
+            foreach (var binding in Descendants(this).OfType<BaseEdit>().Where(e => e.ContainsFocus).SelectMany(e => e.DataBindings.Cast<Binding>()))
+            {
+                if (binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation)
+                    binding.WriteValue();
+            }
             var session = DetailSession;
             if (session == null)
                 return;
@@ -287,8 +293,14 @@ namespace Sfb.Shared.Forms.Data
                 handler(this, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// Tells of a change the control stored: its own lists show it, wherever the control sits,
+        /// and an overview around it reads its rows again.
+        /// </summary>
         protected void OnDataRefreshed()
         {
+            foreach (var source in additionalDataSources.Where(s => s.Value).Select(s => s.Key))
+                ReloadSource(source);
             var handler = DataRefreshed;
             if (handler != null)
                 handler(this, EventArgs.Empty);
