@@ -133,9 +133,10 @@ namespace CustomerServiceApp.Tests
                 Assert.Equal(119.0, Field<TextEdit>(form, "paymentSummaryTotalRealTextEdit").EditValue);
                 Assert.Equal(1, Field<SpinEdit>(form, "packageQuantitySpinEdit").Value);
 
-                // Yes to the summary and to the question for another payment, which is made for the company.
+                // Yes to the summary and to the question for another payment: it starts for the same customer, then is made for the company.
                 Answering(f => new[] { "Yes", "OK" }, () => Field<BarButtonItem>(form, "createPaymentBarButtonItem").PerformClick());
                 Pump(1000);
+                Assert.Equal(customerOid, form.payment.Customer.Oid);
                 Field<BarEditItem>(form, "orderedBySelectorBarEditItem").EditValue = uow.GetObjectByKey<Customer>(1);
                 Field<BarEditItem>(form, "orderedForCorporateBarEditItem").EditValue = uow.GetObjectByKey<CustomerGroup>(companyOid);
                 Field<BarEditItem>(form, "packageDefinitionSelectionBarEditItem").EditValue = uow.GetObjectByKey<PackageDefinition>(definitionOid);

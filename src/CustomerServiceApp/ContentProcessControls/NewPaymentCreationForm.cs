@@ -280,6 +280,12 @@ namespace CustomerServiceApp.ContentProcessControls {
             // Process pending messages so the grid and layout refresh before the selections are
             // restored.
             Application.DoEvents();
+            // The selectors are cleared with the payment; for the same customer the restore below
+            // sets them again, which fills the new payment through their change handlers.
+            this.orderedBySelectorBarEditItem.EditValue = null;
+            this.orderedForPersonalBarEditItem.EditValue = null;
+            this.orderedForCorporateBarEditItem.EditValue = null;
+            this.billingAddressSlectorbarEditItem.EditValue = null;
             if (reinitValues) {
                 // The restore step runs on a background thread. It waits 600 ms and then marshals
                 // the edit-value assignments back to the UI thread. Each assignment raises that
@@ -312,12 +318,6 @@ namespace CustomerServiceApp.ContentProcessControls {
                 // the delay.
                 initThread.IsBackground = true;
                 initThread.Start();
-            } else {
-                // A new customer: the selectors are cleared with the payment.
-                this.orderedBySelectorBarEditItem.EditValue = null;
-                this.orderedForPersonalBarEditItem.EditValue = null;
-                this.orderedForCorporateBarEditItem.EditValue = null;
-                this.billingAddressSlectorbarEditItem.EditValue = null;
             }
             // Bindings are refreshed right away. The delayed restore may still change the
             // selectors afterwards.
