@@ -15,6 +15,7 @@ namespace CustomerServiceApp.Tests
     using DevExpress.Xpo;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Grid;
+    using DevExpress.XtraLayout;
 
     using PersistenceModel.Content.Courses;
     using PersistenceModel.Management.Certification;
@@ -209,6 +210,32 @@ namespace CustomerServiceApp.Tests
                 }
             }
             Assert.Equal("Harbour Ltd", companyOfUser());
+        }
+
+        /// <summary>The Employees tab of a company with a holding company: its grid takes the tab's room and shows every employee.</summary>
+        [Fact]
+        public void TheEmployeesGridOfACompanyFillsItsTab()
+        {
+            using (var uow = new UnitOfWork())
+            {
+                var harbour = new XPCollection<CustomerGroup>(uow, null).Single(c => c.Company == "Harbour Ltd");
+                harbour.HoldingCompany = new XPCollection<CustomerGroup>(uow, null).Single(c => c.Company == "Shipping Ltd");
+                for (var i = 1; i <= 6; i++)
+                {
+                    new Customer(uow) { Principal = "crew" + i, Firstname = "Crew", Surname = "Member " + i, CustomerGroup = harbour };
+                }
+                uow.CommitChanges();
+            }
+            var screen = Open<CompanyOverviewControl>("Company Overview");
+            var view = screen.MainGridView;
+            view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).Single(i => Equals("Harbour Ltd", view.GetRowCellValue(i, "Company")));
+            var details = screen.Controls.Find("companyDetailsControl", true)[0];
+            var tabs = (TabbedControlGroup)details.GetType().GetField("tabbedControlGroup1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(details);
+            tabs.SelectedTabPageIndex = tabs.TabPages.IndexOf(tabs.TabPages.Single(p => p.Text == "Employees"));
+            Application.DoEvents();
+            var employees = details.Controls.Find("employeesGridControl", true)[0].Controls.OfType<DataGridView>().First();
+            Assert.Equal(6, employees.RowCount);
+            Assert.Equal(6, employees.DisplayedRowCount(false));
         }
     }
 }

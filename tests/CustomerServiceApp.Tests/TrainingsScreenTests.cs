@@ -20,6 +20,7 @@ namespace CustomerServiceApp.Tests
     using Sfb.App.CustomerService.ContentOverviewControls;
     using Sfb.App.CustomerService.Dialogs.Tools;
     using Sfb.Persistence.Base;
+    using Sfb.Shared.MailSystem;
 
     using Xunit;
 
@@ -178,15 +179,22 @@ namespace CustomerServiceApp.Tests
             main.Close();
         }
 
+        /// <summary>
+        /// The tracking mail, sent twice from the same open tab: first from its trigger's template, then, after
+        /// the trigger was disabled in another session, with the built-in text.
+        /// </summary>
         [Fact]
         public void TrackingMailGoesOutForARequestedHardcopyWithATrackingNumber()
         {
+            int triggerOid;
             using (var uow = new UnitOfWork())
             {
                 var training = Stored(uow, janeTrainingOid);
                 training.HardCopyCertificateRequested = true;
                 training.HardCopyTrackingNumber = "TRACK-42";
+                var trigger = new MailTrigger(uow) { MailType = MailType.HardcopyCertificateNotification, Template = new MailTemplate(uow) { Subject = "Posted: {TrackingNumber}", Body = "Template text" }, Enabled = true };
                 uow.CommitChanges();
+                triggerOid = trigger.Oid;
             }
             var main = MainForm.Instance;
             main.Show();
@@ -201,26 +209,34 @@ namespace CustomerServiceApp.Tests
             Assert.True(trackingMail.Enabled);
             Assert.False(invoiceMail.Enabled);
 
-            var pickup = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Mail");
-            Directory.CreateDirectory(pickup);
-            var before = Directory.GetFiles(pickup);
-            using (var timer = new Timer { Interval = 50 })
+            Func<string> send = () =>
             {
-                // The success message is closed as the user would.
-                timer.Tick += (sender, e) =>
+                using (var timer = new Timer { Interval = 50 })
                 {
-                    foreach (var box in Application.OpenForms.OfType<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    // The success message is closed as the user would.
+                    timer.Tick += (sender, e) =>
                     {
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                trackingMail.PerformClick();
-            }
-            var sent = Directory.GetFiles(pickup).Except(before).ToArray();
-            var mail = File.ReadAllText(Assert.Single(sent));
-            Array.ForEach(sent, File.Delete);
+                        foreach (var box in Application.OpenForms.OfType<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                        {
+                            box.Close();
+                        }
+                    };
+                    timer.Start();
+                    return Assert.Single(ServicesTests.SentMails(trackingMail.PerformClick));
+                }
+            };
+            var mail = send();
             Assert.Contains("jane.doe@localhost", mail);
+            Assert.Contains("Posted: TRACK-42", mail);
+
+            using (var uow = new UnitOfWork())
+            {
+                uow.GetObjectByKey<MailTrigger>(triggerOid).Enabled = false;
+                uow.CommitChanges();
+            }
+            mail = send();
+            Assert.DoesNotContain("Posted: TRACK-42", mail);
+            Assert.Contains("TRACK-42", ServicesTests.DecodedParts(mail));
             main.Close();
         }
     }

@@ -316,15 +316,27 @@ namespace CustomerServiceApp.Tests
                     using (var uow = Session)
                     {
                         Open(wizard, new XPCollection<Test>(uow, null).Single(t => t.Training.Customer.Firstname == (action == 1 ? "Jane" : "Carl")));
+                        if (action == 1)
+                        {
+                            foreach (var comment in new[] { "UserDetailsCommentMemoEdit", "RevocationReasonCommentMemoEdit", "CourseAndCertificateDetailsCommentMemoEdit" })
+                            {
+                                Find<MemoEdit>(wizard, comment).Text = "Remark on Jane";
+                            }
+                        }
                         PassChecks(wizard, action);
                         Choose(wizard, "CourseAndCertificateDetailsActionRadioGroup", 2);
                         Next(wizard, "admin");
+                        Next(wizard);
+                        Next(wizard);
                     }
                 }
             }
 
             var tests = new XPCollection<Test>(Session, null).Where(t => t.IsCertificateIssued).ToList();
             Assert.Equal(new[] { "Jane Doe", "Carl Corp" }, tests.Select(t => t.IssuedToFullName));
+            // Each summary keeps only the comments of its own run.
+            Assert.Contains("Remark on Jane", tests[0].CertificationSummary);
+            Assert.DoesNotContain("Remark on Jane", tests[1].CertificationSummary);
         }
 
         [Fact]

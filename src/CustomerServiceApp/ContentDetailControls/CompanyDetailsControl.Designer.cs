@@ -2016,7 +2016,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.tabbedControlGroup6});
             this.layoutControlGroup54.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup54.Name = "layoutControlGroup54";
-            this.layoutControlGroup54.Size = new System.Drawing.Size(584, 318);
+            this.layoutControlGroup54.Size = new System.Drawing.Size(584, 502);
             this.layoutControlGroup54.Text = "layoutControlGroup54";
             this.layoutControlGroup54.TextVisible = false;
             // 
@@ -2027,7 +2027,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlItem56.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem56.MinSize = new System.Drawing.Size(104, 40);
             this.layoutControlItem56.Name = "layoutControlItem56";
-            this.layoutControlItem56.Size = new System.Drawing.Size(584, 110);
+            this.layoutControlItem56.Size = new System.Drawing.Size(584, 294);
             this.layoutControlItem56.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.layoutControlItem56.Text = "Billing Addresses";
             this.layoutControlItem56.TextSize = new System.Drawing.Size(0, 0);
@@ -2169,7 +2169,7 @@ namespace CustomerServiceApp.ContentDetailControls
             // tabbedControlGroup6
             // 
             this.tabbedControlGroup6.CustomizationFormText = "tabbedControlGroup6";
-            this.tabbedControlGroup6.Location = new System.Drawing.Point(0, 110);
+            this.tabbedControlGroup6.Location = new System.Drawing.Point(0, 294);
             this.tabbedControlGroup6.Name = "tabbedControlGroup6";
             this.tabbedControlGroup6.SelectedTabPage = this.layoutControlGroup55;
             this.tabbedControlGroup6.SelectedTabPageIndex = 0;
@@ -2643,7 +2643,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlItem8});
             this.layoutControlGroup10.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup10.Name = "layoutControlGroup10";
-            this.layoutControlGroup10.Size = new System.Drawing.Size(584, 200);
+            this.layoutControlGroup10.Size = new System.Drawing.Size(584, 502);
             this.layoutControlGroup10.Text = "layoutControlGroup10";
             this.layoutControlGroup10.TextVisible = false;
             // 
@@ -2654,7 +2654,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlItem8.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem8.MinSize = new System.Drawing.Size(104, 40);
             this.layoutControlItem8.Name = "layoutControlItem8";
-            this.layoutControlItem8.Size = new System.Drawing.Size(584, 200);
+            this.layoutControlItem8.Size = new System.Drawing.Size(584, 502);
             this.layoutControlItem8.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.layoutControlItem8.Text = "Employees";
             this.layoutControlItem8.TextSize = new System.Drawing.Size(0, 0);
@@ -2833,7 +2833,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlItem6});
             this.layoutControlGroup5.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup5.Name = "layoutControlGroup5";
-            this.layoutControlGroup5.Size = new System.Drawing.Size(584, 200);
+            this.layoutControlGroup5.Size = new System.Drawing.Size(584, 502);
             this.layoutControlGroup5.Text = "layoutControlGroup5";
             this.layoutControlGroup5.TextVisible = false;
             // 
@@ -2844,7 +2844,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlItem6.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem6.MinSize = new System.Drawing.Size(104, 40);
             this.layoutControlItem6.Name = "layoutControlItem6";
-            this.layoutControlItem6.Size = new System.Drawing.Size(584, 200);
+            this.layoutControlItem6.Size = new System.Drawing.Size(584, 502);
             this.layoutControlItem6.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.layoutControlItem6.Text = "Packages";
             this.layoutControlItem6.TextSize = new System.Drawing.Size(0, 0);
@@ -2998,7 +2998,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlItem7});
             this.layoutControlGroup8.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup8.Name = "layoutControlGroup8";
-            this.layoutControlGroup8.Size = new System.Drawing.Size(584, 200);
+            this.layoutControlGroup8.Size = new System.Drawing.Size(584, 502);
             this.layoutControlGroup8.Text = "layoutControlGroup8";
             this.layoutControlGroup8.TextVisible = false;
             // 
@@ -3009,7 +3009,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlItem7.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem7.MinSize = new System.Drawing.Size(104, 40);
             this.layoutControlItem7.Name = "layoutControlItem7";
-            this.layoutControlItem7.Size = new System.Drawing.Size(584, 200);
+            this.layoutControlItem7.Size = new System.Drawing.Size(584, 502);
             this.layoutControlItem7.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.layoutControlItem7.Text = "Payments";
             this.layoutControlItem7.TextSize = new System.Drawing.Size(0, 0);
@@ -3152,7 +3152,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlItem35});
             this.layoutControlGroup3.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup3.Name = "layoutControlGroup3";
-            this.layoutControlGroup3.Size = new System.Drawing.Size(584, 204);
+            this.layoutControlGroup3.Size = new System.Drawing.Size(584, 502);
             this.layoutControlGroup3.Text = "layoutControlGroup3";
             this.layoutControlGroup3.TextVisible = false;
             // 
@@ -3183,7 +3183,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlItem35.Location = new System.Drawing.Point(0, 24);
             this.layoutControlItem35.MinSize = new System.Drawing.Size(104, 40);
             this.layoutControlItem35.Name = "layoutControlItem35";
-            this.layoutControlItem35.Size = new System.Drawing.Size(584, 180);
+            this.layoutControlItem35.Size = new System.Drawing.Size(584, 478);
             this.layoutControlItem35.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.layoutControlItem35.Text = "Subsidiaries";
             this.layoutControlItem35.TextSize = new System.Drawing.Size(0, 0);
@@ -3427,7 +3427,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlItem41});
             this.layoutControlGroup14.Location = new System.Drawing.Point(0, 85);
             this.layoutControlGroup14.Name = "layoutControlGroup14";
-            this.layoutControlGroup14.Size = new System.Drawing.Size(584, 188);
+            this.layoutControlGroup14.Size = new System.Drawing.Size(584, 417);
             this.layoutControlGroup14.Text = "Reseller Customers";
             // 
             // layoutControlItem41
@@ -3437,7 +3437,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlItem41.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem41.MinSize = new System.Drawing.Size(104, 40);
             this.layoutControlItem41.Name = "layoutControlItem41";
-            this.layoutControlItem41.Size = new System.Drawing.Size(570, 150);
+            this.layoutControlItem41.Size = new System.Drawing.Size(570, 379);
             this.layoutControlItem41.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.layoutControlItem41.Text = "Reseller Customers";
             this.layoutControlItem41.TextSize = new System.Drawing.Size(0, 0);

@@ -101,9 +101,16 @@ namespace DevExpress.Xpo
             return GetObjects(typeof(T), criteria).Cast<T>().FirstOrDefault();
         }
 
+        /// <summary>Whether the session holds changes not yet committed (then it keeps the values it read).</summary>
+        private bool HasChanges
+        {
+            get { return newObjects.Count + changedObjects.Count + deletedObjects.Count + linkChanges.Count > 0; }
+        }
+
         /// <summary>
         /// The objects of a class (subclasses included) that fit the criteria: the stored ones as
-        /// this session sees them, and its new ones, without those it deleted; ordered by key.
+        /// this session sees them, and its new ones, without those it deleted; ordered by key. A
+        /// session without changes of its own reloads an object that was stored anew since it read it.
         /// </summary>
         internal List<XPObject> GetObjects(Type type, CriteriaOperator criteria)
         {
@@ -129,6 +136,8 @@ namespace DevExpress.Xpo
                                 continue;
                             instance = Load(info.TableName, row.Key, row.Value);
                         }
+                        else if (instance.LoadedVersion != row.Value.Version && !HasChanges)
+                            Reload(instance);
                         if (type.IsInstanceOfType(instance) && !instance.IsDeleted)
                             result.Add(instance);
                     }

@@ -170,6 +170,10 @@ namespace Sfb.App.CustomerService.ContentProcessControls
             certificateConfirmed = false;
             CertificatePreviewActionRadioGroup.EditValue = null;
             CertificatePreviewCommentMemoEdit.Text = "";
+            // The summary reads the comments of every page, so none is carried over from an earlier run.
+            UserDetailsCommentMemoEdit.Text = "";
+            RevocationReasonCommentMemoEdit.Text = "";
+            CourseAndCertificateDetailsCommentMemoEdit.Text = "";
             ClearCertificatePreview();
         }
 
