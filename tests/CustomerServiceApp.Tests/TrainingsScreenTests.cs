@@ -1,7 +1,6 @@
 namespace CustomerServiceApp.Tests
 {
     using System;
-    using System.IO;
     using System.Linq;
     using System.Reflection;
     using System.Threading;
