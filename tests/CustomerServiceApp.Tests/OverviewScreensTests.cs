@@ -237,5 +237,23 @@ namespace CustomerServiceApp.Tests
             Assert.Equal(6, employees.RowCount);
             Assert.Equal(6, employees.DisplayedRowCount(false));
         }
+
+        /// <summary>The Certificates tab of a company: both of its check boxes stand in the visible lower panel.</summary>
+        [Fact]
+        public void TheCertificatesTabOfACompanyShowsItsCheckBoxes()
+        {
+            var screen = Open<CompanyOverviewControl>("Company Overview");
+            screen.MainGridView.FocusedRowHandle = 0;
+            var details = screen.Controls.Find("companyDetailsControl", true)[0];
+            var tabs = (TabbedControlGroup)details.GetType().GetField("tabbedControlGroup1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(details);
+            tabs.SelectedTabPageIndex = tabs.TabPages.IndexOf(tabs.TabPages.Single(p => p.Text == "Certificates"));
+            Application.DoEvents();
+            var panel = details.Controls.Find("additionalLayoutControl", true)[0];
+            foreach (var name in new[] { "CertificatePrintCourseDurationCheckEdit", "CertificateDownloadProhibitedCheckEdit" })
+            {
+                var box = panel.Controls.Find(name, true)[0];
+                Assert.True(box.Visible && panel.ClientRectangle.Contains(box.Bounds), name + " lies at " + box.Bounds + " outside " + panel.ClientRectangle);
+            }
+        }
     }
 }

@@ -343,6 +343,7 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlItem47 = new DevExpress.XtraLayout.LayoutControlItem();
             this.CertificateDownloadProhibitedCheckEdit = new DevExpress.XtraEditors.CheckEdit();
             this.layoutControlItem48 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
             ((System.ComponentModel.ISupportInitialize)(this.mainSplitContainerControl)).BeginInit();
             this.mainSplitContainerControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.companyXpServerCollectionSource)).BeginInit();
@@ -609,6 +610,7 @@ namespace CustomerServiceApp.ContentDetailControls
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem47)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CertificateDownloadProhibitedCheckEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem48)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
             this.SuspendLayout();
             // 
             // companyXpServerCollectionSource
@@ -3602,10 +3604,11 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlGroup17.GroupBordersVisible = false;
             this.layoutControlGroup17.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItem47,
-            this.layoutControlItem48});
+            this.layoutControlItem48,
+            this.emptySpaceItem1});
             this.layoutControlGroup17.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup17.Name = "layoutControlGroup17";
-            this.layoutControlGroup17.Size = new System.Drawing.Size(584, 46);
+            this.layoutControlGroup17.Size = new System.Drawing.Size(584, 502);
             this.layoutControlGroup17.Text = "layoutControlGroup17";
             this.layoutControlGroup17.TextVisible = false;
             // 
@@ -3642,6 +3645,15 @@ namespace CustomerServiceApp.ContentDetailControls
             this.layoutControlItem48.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem48.TextToControlDistance = 0;
             this.layoutControlItem48.TextVisible = false;
+            // 
+            // emptySpaceItem1
+            // 
+            this.emptySpaceItem1.AllowHotTrack = false;
+            this.emptySpaceItem1.CustomizationFormText = "emptySpaceItem1";
+            this.emptySpaceItem1.Location = new System.Drawing.Point(0, 46);
+            this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Size = new System.Drawing.Size(584, 456);
+            this.emptySpaceItem1.TextSize = new System.Drawing.Size(0, 0);
             // 
             // CertificateDownloadProhibitedCheckEdit
             // 
@@ -4313,6 +4325,7 @@ namespace CustomerServiceApp.ContentDetailControls
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem47)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CertificateDownloadProhibitedCheckEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem48)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
             this.ResumeLayout(false);
         }
 

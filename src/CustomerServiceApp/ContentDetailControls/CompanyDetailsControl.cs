@@ -575,5 +575,6 @@ namespace CustomerServiceApp.ContentDetailControls
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem47;
         private DevExpress.XtraEditors.CheckEdit CertificateDownloadProhibitedCheckEdit;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem48;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
     }
 }
