@@ -212,6 +212,19 @@ namespace CustomerServiceApp.Tests
             Assert.Equal("Harbour Ltd", companyOfUser());
         }
 
+        /// <summary>Opens Company Overview with the company focused and shows the lower tab of its details that has the caption.</summary>
+        private Control ShowCompanyTab(string company, string tab)
+        {
+            var screen = Open<CompanyOverviewControl>("Company Overview");
+            var view = screen.MainGridView;
+            view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).Single(i => Equals(company, view.GetRowCellValue(i, "Company")));
+            var details = screen.Controls.Find("companyDetailsControl", true)[0];
+            var tabs = (TabbedControlGroup)details.GetType().GetField("tabbedControlGroup1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(details);
+            tabs.SelectedTabPageIndex = tabs.TabPages.IndexOf(tabs.TabPages.Single(p => p.Text == tab));
+            Application.DoEvents();
+            return details;
+        }
+
         /// <summary>The Employees tab of a company with a holding company: its grid takes the tab's room and shows every employee.</summary>
         [Fact]
         public void TheEmployeesGridOfACompanyFillsItsTab()
@@ -226,13 +239,7 @@ namespace CustomerServiceApp.Tests
                 }
                 uow.CommitChanges();
             }
-            var screen = Open<CompanyOverviewControl>("Company Overview");
-            var view = screen.MainGridView;
-            view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).Single(i => Equals("Harbour Ltd", view.GetRowCellValue(i, "Company")));
-            var details = screen.Controls.Find("companyDetailsControl", true)[0];
-            var tabs = (TabbedControlGroup)details.GetType().GetField("tabbedControlGroup1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(details);
-            tabs.SelectedTabPageIndex = tabs.TabPages.IndexOf(tabs.TabPages.Single(p => p.Text == "Employees"));
-            Application.DoEvents();
+            var details = ShowCompanyTab("Harbour Ltd", "Employees");
             var employees = details.Controls.Find("employeesGridControl", true)[0].Controls.OfType<DataGridView>().First();
             Assert.Equal(6, employees.RowCount);
             Assert.Equal(6, employees.DisplayedRowCount(false));
@@ -242,12 +249,7 @@ namespace CustomerServiceApp.Tests
         [Fact]
         public void TheCertificatesTabOfACompanyShowsItsCheckBoxes()
         {
-            var screen = Open<CompanyOverviewControl>("Company Overview");
-            screen.MainGridView.FocusedRowHandle = 0;
-            var details = screen.Controls.Find("companyDetailsControl", true)[0];
-            var tabs = (TabbedControlGroup)details.GetType().GetField("tabbedControlGroup1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(details);
-            tabs.SelectedTabPageIndex = tabs.TabPages.IndexOf(tabs.TabPages.Single(p => p.Text == "Certificates"));
-            Application.DoEvents();
+            var details = ShowCompanyTab("Harbour Ltd", "Certificates");
             var panel = details.Controls.Find("additionalLayoutControl", true)[0];
             foreach (var name in new[] { "CertificatePrintCourseDurationCheckEdit", "CertificateDownloadProhibitedCheckEdit" })
             {
