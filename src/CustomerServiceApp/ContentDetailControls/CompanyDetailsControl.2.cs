@@ -93,6 +93,7 @@ namespace CustomerServiceApp.ContentDetailControls
 									// edit, in the same UnitOfWork as the moved customers, so one
 									// commit saves them all.
 									CustomerGroup company = uow.GetObjectByKey<CustomerGroup>(CurrentObjectOid);
+									if (company == null) return;
 
 									Log.Debug(String.Format("Move Customers to Company '{0}'", company.Company));
 									// Adding a customer to this company's Customers is what moves
@@ -128,6 +129,7 @@ namespace CustomerServiceApp.ContentDetailControls
 
 									Log.Trace("Load Company Data with CurrentOid");
 									CustomerGroup companyNew = uow.GetObjectByKey<CustomerGroup>(CurrentObjectOid);
+									if (companyNew == null) return;
 									Log.Debug(String.Format("Attaching Companies to the Reseller Company '{0}'", companyNew.Company));
 									// The confirmation text tells the user that each added
 									// company's old reseller link is replaced by this one.
