@@ -38,7 +38,7 @@ namespace CustomerServiceApp.ContentDetailControls
             // 
             // AuthConfirmUriHyperLinkEdit
             // 
-            this.AuthConfirmUriHyperLinkEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.customerXpServerCollectionSource, "AuthUri", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.AuthConfirmUriHyperLinkEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.customerXpServerCollectionSource, "AuthConfirmUri", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.AuthConfirmUriHyperLinkEdit.Location = new System.Drawing.Point(115, 222);
             this.AuthConfirmUriHyperLinkEdit.Name = "AuthConfirmUriHyperLinkEdit";
             this.AuthConfirmUriHyperLinkEdit.Size = new System.Drawing.Size(217, 20);
@@ -396,7 +396,7 @@ namespace CustomerServiceApp.ContentDetailControls
             // 
             // AuthUriHyperLinkEdit
             // 
-            this.AuthUriHyperLinkEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.customerXpServerCollectionSource, "AuthConfirmUri", true));
+            this.AuthUriHyperLinkEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.customerXpServerCollectionSource, "AuthUri", true));
             this.AuthUriHyperLinkEdit.Location = new System.Drawing.Point(115, 198);
             this.AuthUriHyperLinkEdit.Name = "AuthUriHyperLinkEdit";
             this.AuthUriHyperLinkEdit.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
