@@ -364,12 +364,12 @@ namespace CustomerServiceApp.ContentDetailControls
         private void trainingsGridControl_KeyDown(object sender, KeyEventArgs e)
         {
             // Check if current user has Certification Manager Role
-            if (!MainForm.CurrentUser.Author.CertificationManagerRole)
+            if (e.KeyCode == Keys.Delete && !MainForm.CurrentUser.Author.CertificationManagerRole)
             {
                 // This operation need Certification Manager Role
                 XtraMessageBox.Show("Certification Manager Role needed", "Permission Denied", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                // The role check comes before the key test, so any key pressed in the grid shows
-                // this message to users without the Certification Manager role.
+                // Only the Delete key shows this message to users without the Certification
+                // Manager role; other keys pass through.
                 return;
             }
 
