@@ -715,7 +715,7 @@ namespace CustomerServiceApp.ContentDetailControls {
             // colTotal
             // 
             this.colTotal.Caption = "Total";
-            this.colTotal.DisplayFormat.FormatString = "{0:00} €";
+            this.colTotal.DisplayFormat.FormatString = "{0:0.00} €";
             this.colTotal.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colTotal.FieldName = "Total";
             this.colTotal.Name = "colTotal";
@@ -726,7 +726,7 @@ namespace CustomerServiceApp.ContentDetailControls {
             // colTotalVat
             // 
             this.colTotalVat.Caption = "Total Vat";
-            this.colTotalVat.DisplayFormat.FormatString = "{0:00} €";
+            this.colTotalVat.DisplayFormat.FormatString = "{0:0.00} €";
             this.colTotalVat.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colTotalVat.FieldName = "TotalVat";
             this.colTotalVat.Name = "colTotalVat";
