@@ -536,6 +536,14 @@ namespace CustomerServiceApp.ContentOverviewControls
         {
             using (new WaitCursor())
             {
+                DateTime parsedPostingDate;
+                if (!string.IsNullOrWhiteSpace(postingDateToolStripTextBox.Text) &&
+                    !DateTime.TryParse(postingDateToolStripTextBox.Text, out parsedPostingDate))
+                {
+                    XtraMessageBox.Show("The posting date could not be read.", "Update Tracking Info");
+                    return;
+                }
+
                 ExecuteOnPersistentObject<Test>(mainGridView, test =>
                     {
                         // Tracking info is only set where none exists yet. Use Remove Tracking
@@ -545,8 +553,8 @@ namespace CustomerServiceApp.ContentOverviewControls
                             test.Training.HardCopyTrackingNumber = trackingNumberToolStripTextBox.Text;
 
                             // A blank posting date defaults to now in UTC. Otherwise
-                            // DateTime.Parse uses the current culture and throws on text it cannot
-                            // read.
+                            // DateTime.Parse uses the current culture; text it cannot read was
+                            // refused above.
                             if (string.IsNullOrWhiteSpace(postingDateToolStripTextBox.Text))
                             {
                                 test.Training.HardCopyTrackingDate = DateTime.UtcNow;
