@@ -223,6 +223,7 @@ namespace CustomerServiceApp.ControlBase
                         user.SecurityRoles.Add(role);
                         return user;
                     }
+                    user.UnitOfWork.Delete(user);
                     throw new ArgumentException("Operation aborted on User's Request");
                 }
             },
