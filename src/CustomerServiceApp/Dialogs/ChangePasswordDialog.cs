@@ -557,10 +557,10 @@ namespace CustomerServiceApp.Dialogs
 
                 if (propertyName == "Email")
                 {
-                    if (!Regex.IsMatch(Email, @"^[a-z\d%+-]{1,}(\.|_)*[a-z\d%+-]*@[a-z\d-]{1,}\.([a-z]{1,})"))
+                    if (!Regex.IsMatch(Email, @"^[a-z\d%+-]{1,}[a-z\d%+._-]*@[a-z\d-]{1,}(\.[a-z\d-]{1,})*\.([a-z]{1,})$", RegexOptions.IgnoreCase))
 		            {
                         errorMessage.AppendLine("e-Mail Address is not valid, please enter email which matches follwing pattern");
-                        errorMessage.AppendLine(@"^[a-z\d%+-]{1,}(\.|_)*[a-z\d%+-]*@[a-z\d-]{1,}\.([a-z]{1,})");
+                        errorMessage.AppendLine(@"^[a-z\d%+-]{1,}[a-z\d%+._-]*@[a-z\d-]{1,}(\.[a-z\d-]{1,})*\.([a-z]{1,})$");
                     }
                 }
 
