@@ -137,6 +137,8 @@ namespace Sfb.App.CustomerService.ContentDetailControls
                                 // taken from the bound data source, so that it lives in the same
                                 // session as the synchronized countries.
                                 var man = uow.GetObjectByKey<PersistenceModel.Management.MasterData.Publisher>(CurrentObjectOid);
+                                if (man == null)
+                                    return;
                                 Log.Debug(string.Format("Adding Countries to the Manufacturer's '{0}' Restriction List ", man.Name));
                                 // Each synchronized country is added to the manufacturer's
                                 // ForbiddenCountrys. This makes it appear in the restricted
@@ -190,6 +192,8 @@ namespace Sfb.App.CustomerService.ContentDetailControls
                                 // dropped here is attached to this manufacturer's SoftwareProducts
                                 // collection.
                                 var man = uow.GetObjectByKey<PersistenceModel.Management.MasterData.Publisher>(CurrentObjectOid);
+                                if (man == null)
+                                    return;
                                 Log.Debug(string.Format("Adding Software Product(s) to the Manufacturer '{0}'", man.Name));
                                 syncSoft.ForEach(soft => man.SoftwareProducts.Add(soft));
 
