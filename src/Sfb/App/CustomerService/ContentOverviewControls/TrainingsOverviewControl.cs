@@ -208,7 +208,11 @@ namespace Sfb.App.CustomerService.ContentOverviewControls
                             // The dialog's choice is limited to members of the trainee's customer
                             // group; a trainee without a group can only be chosen as their own
                             // requester.
-                            if (training.Customer.CustomerGroup != null)
+                            if (training.Customer == null)
+                            {
+                                requestorFilter = null;
+                            }
+                            else if (training.Customer.CustomerGroup != null)
                             {
                                 requestorFilter = new BinaryOperator(
                                     string.Format("{0}.{1}",
