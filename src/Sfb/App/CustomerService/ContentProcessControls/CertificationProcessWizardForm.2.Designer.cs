@@ -422,10 +422,10 @@ namespace Sfb.App.CustomerService.ContentProcessControls {
             this.TestDetailsTimeSpanTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.testXpCollection, "TimeSpan", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.TestDetailsTimeSpanTextEdit.Location = new System.Drawing.Point(474, 146);
             this.TestDetailsTimeSpanTextEdit.Name = "TestDetailsTimeSpanTextEdit";
-            this.TestDetailsTimeSpanTextEdit.Properties.DisplayFormat.FormatString = "dd.MM.yyyy HH:mm";
-            this.TestDetailsTimeSpanTextEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.TestDetailsTimeSpanTextEdit.Properties.EditFormat.FormatString = "dd.MM.yyyy HH:mm";
-            this.TestDetailsTimeSpanTextEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.TestDetailsTimeSpanTextEdit.Properties.DisplayFormat.FormatString = "";
+            this.TestDetailsTimeSpanTextEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.None;
+            this.TestDetailsTimeSpanTextEdit.Properties.EditFormat.FormatString = "";
+            this.TestDetailsTimeSpanTextEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.None;
             this.TestDetailsTimeSpanTextEdit.Size = new System.Drawing.Size(98, 20);
             this.TestDetailsTimeSpanTextEdit.StyleController = this.testDetailsLayoutControlLayoutControl;
             this.TestDetailsTimeSpanTextEdit.TabIndex = 28;
