@@ -40,6 +40,10 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 		/// Used for the customer and user lookups by Oid.
 		/// </summary>
 		UnitOfWork unitOfWork;
+		/// <summary>
+		/// Set while the issued box on the user details page is restored in code.
+		/// </summary>
+		private bool userDetailsIssuedRestoring;
 		#endregion memberVariables
 		#region controls
 		private System.ComponentModel.IContainer components;
@@ -673,7 +677,7 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 
 				#endregion trace
 				test.TestStatusText = this.TestDetailsStatusTextEdit.Text;
-				test.TestStatus = this.TestDetailsStatusEmailMemoEdit.Text;
+				test.TestStatus = this.TestDetailsStatusComboBoxEdit.Text;
 				test.Comment = this.TestDetailsCommentMemoEdit.Text;
 				test.StatusText = this.TestDetailsStatusTextEdit.Text;
 				test.StatusExplanation = this.TestDetailsStatusExplanationMemoEdit.Text;
@@ -1368,6 +1372,10 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 				Sfb.Shared.Logger.MLog.MTrace();
 
 				#endregion trace
+				if (this.userDetailsIssuedRestoring)
+				{
+					return;
+				}
 				if (UserDetailsIsCertificateIssuedCheckEdit.Checked == true)
 				{
 					Form f;
@@ -1432,9 +1440,17 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 					else
 					{
 						// Setting Checked raises CheckedChanged again with the box checked.
-						// Declining the revocation therefore runs the issue branch of this
-						// handler, including its password dialog.
-						this.UserDetailsIsCertificateIssuedCheckEdit.Checked = true;
+						// The flag makes that call return at once, so declining the revocation
+						// only restores the box.
+						this.userDetailsIssuedRestoring = true;
+						try
+						{
+							this.UserDetailsIsCertificateIssuedCheckEdit.Checked = true;
+						}
+						finally
+						{
+							this.userDetailsIssuedRestoring = false;
+						}
 						return;
 					}
 				}
