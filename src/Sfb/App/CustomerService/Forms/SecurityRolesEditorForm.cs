@@ -411,7 +411,7 @@ namespace Sfb.App.CustomerService.Forms
 			// them.
 			if (e.RowHandle < 0 || rolesGridView.FocusedRowHandle < 0)
 				return;
-			var p = availablePermsGridView.GetPersistentObjectFromGrid<SecurityPermission>(e.RowHandle);
+			var p = ((GridView)sender).GetPersistentObjectFromGrid<SecurityPermission>(e.RowHandle);
 			if (p == null)
 				return;
             // The row turns green when any assignment of the permission belongs to the focused
