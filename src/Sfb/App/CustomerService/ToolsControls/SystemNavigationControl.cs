@@ -93,6 +93,8 @@ namespace Sfb.App.CustomerService.ToolsControls
 				return;
 			}
 
+			Enabled = true;
+
 			// Portal configuration and media server editing need AdministratorRole itself. A user
 			// with only IsAdmin passes the check above but still gets these two items disabled.
 			var AllowVesselSystemAdministrator = user.Author.AdministratorRole;
