@@ -86,6 +86,8 @@ namespace CustomerServiceApp.ToolsControls
                 return;
             }
 
+            Enabled = true;
+
             // singel Feature Access for CommercialManager
             bool val = currentUser.Author.CommercialManagerRole == true;
 

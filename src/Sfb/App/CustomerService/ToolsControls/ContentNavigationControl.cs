@@ -32,7 +32,7 @@ namespace Sfb.App.CustomerService.ToolsControls
 
         /// <summary>
         /// Disables the whole panel when there is no current user, no author record, or the author
-        /// is not marked as an author; it never re-enables it, so once disabled it stays disabled.
+        /// is not marked as an author, and enables it for an author.
         /// </summary>
         public void CheckPermissions() {
             Log.TraceBeginMethod();
@@ -45,9 +45,7 @@ namespace Sfb.App.CustomerService.ToolsControls
                 return;
             }
 
-            if (!user.Author.IsAuthor) {
-                Enabled = false;
-            }
+            Enabled = user.Author.IsAuthor;
             Log.TraceBeginMethod();
         }
 
