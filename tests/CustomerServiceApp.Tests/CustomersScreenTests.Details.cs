@@ -64,14 +64,15 @@ namespace CustomerServiceApp.Tests
             Assert.Equal("User: Jane Doe, Username: jdoe, from Hamburg", details.ControlTitle);
             Assert.Equal("Jane Doe, as Principal jdoe", overview.ControlTitle);
             Assert.Equal("Shipping Ltd", details.Controls.Find("CompanyCompanyNameTextEdit", true).Cast<BaseEdit>().Single().EditValue);
+            Assert.Equal("https://portal/restore", details.Controls.Find("AuthUriHyperLinkEdit", true).Cast<BaseEdit>().Single().EditValue);
+            Assert.Equal("https://portal/confirm", details.Controls.Find("AuthConfirmUriHyperLinkEdit", true).Cast<BaseEdit>().Single().EditValue);
             Assert.True(overview.CanUserChangePassword && overview.CanCreateDemoTraining && overview.CanEditSecurityRoles);
             Assert.False(overview.CanConvertDemoTrainingIntoPaidTraining);
         }
 
-        [Fact]
-        public void UserAddCreatesTheUserWithPasswordAndStandardRole()
+        /// <summary>Adds the user mmuster through the add-user dialog.</summary>
+        private static void AddUser(CustomerOverviewControl overview, string email)
         {
-            var overview = OpenOverview(userOid);
             Answering(f =>
             {
                 if (f is ChangePasswordDialog)
@@ -79,7 +80,7 @@ namespace CustomerServiceApp.Tests
                     Enter(f, "userNameTextEdit", "mmuster");
                     Enter(f, "firstNameTextEdit", "Max");
                     Enter(f, "lastNameTextEdit", "Muster");
-                    Enter(f, "emailTextEdit", "max@example.org");
+                    Enter(f, "emailTextEdit", email);
                     Enter(f, "passwordTextEdit", "secret1");
                     Enter(f, "confirmPasswordTextEdit", "secret1");
                     Press(f, "acceptSimpleButton");
@@ -87,6 +88,13 @@ namespace CustomerServiceApp.Tests
                 else
                     Press(f, "Yes");
             }, overview.UserAdd);
+        }
+
+        [Fact]
+        public void UserAddCreatesTheUserWithPasswordAndStandardRole()
+        {
+            var overview = OpenOverview(userOid);
+            AddUser(overview, "max@example.org");
 
             using (var uow = new UnitOfWork())
             {
@@ -97,6 +105,21 @@ namespace CustomerServiceApp.Tests
                 Assert.Equal(user.Oid, Details(overview).CurrentObjectOid);
             }
             Assert.True(Details(overview).CanSave);
+        }
+
+        [Fact]
+        public void ACancelledUserAddLeavesNoBlankUserForTheNextAdd()
+        {
+            var overview = OpenOverview(userOid);
+            Answering(f => Press(f, f is ChangePasswordDialog ? "abortSimpleButton" : "Yes"), overview.UserAdd);
+            AddUser(overview, "Max.J.Muster@Example.org");
+
+            using (var uow = new UnitOfWork())
+            {
+                var users = new XPCollection<Customer>(uow, null).ToList();
+                Assert.Equal(4, users.Count);
+                Assert.Equal("Max.J.Muster@Example.org", users.Single(u => u.Principal == "mmuster").Email);
+            }
         }
 
         [Fact]

@@ -37,7 +37,7 @@ namespace CustomerServiceApp.Tests
             {
                 BasePersistentObject.CurrentUser = uow.GetObjectByKey<Customer>(1);
                 var company = new CustomerGroup(uow) { Company = "Shipping Ltd" };
-                var user = new Customer(uow) { Principal = "jdoe", Firstname = "Jane", Surname = "Doe", Email = "jane.doe@localhost", City = "Hamburg", CustomerGroup = company };
+                var user = new Customer(uow) { Principal = "jdoe", Firstname = "Jane", Surname = "Doe", Email = "jane.doe@localhost", City = "Hamburg", CustomerGroup = company, AuthUri = "https://portal/restore", AuthConfirmUri = "https://portal/confirm" };
                 new Customer(uow) { Principal = "ssuper", Firstname = "Sam", Surname = "Super", IsSupervisor = true };
                 new Course(uow) { ContentName = "Radar Operation", Duration = 30 };
                 uow.CommitChanges();
