@@ -134,7 +134,7 @@ namespace CustomerServiceApp.Tests
             Assert.NotEqual(0, screen.MainGridView.DataRowCount);
         }
 
-        /// <summary>The overviews of this issue, the details control each shows its focused record in, and a record's field and value.</summary>
+        /// <summary>The record overviews, the details control each shows its focused record in, and a record's field and value.</summary>
         public static TheoryData<Func<OverviewScreensTests, BaseOverviewSplitContainerControl>, string, string, string> RecordOverviews
         {
             get
