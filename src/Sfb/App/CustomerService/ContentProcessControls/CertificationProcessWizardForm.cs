@@ -538,7 +538,7 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 					{
 						return false;
 					}
-					if (((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked) != null)
+					if (((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked != null)
 					{
 						// Issuing needs the CERTIFIER-AREA item. Any status other than
 						// "NichtBestanden" needs CERTIFIER-AREA or CAPTAIN-AREA. A user without an
@@ -548,25 +548,25 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 							((TestDetailsIsCertificateIssuedCheckEdit.Checked == true)
 															&&
 											(
-																(((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).OperationalArea == null)
+																(((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.OperationalArea == null)
 																||
-                                                                (!((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).OperationalArea.OperationalAreaItems.Any(oa => oa.OA_Name == "CERTIFIER-AREA"))
+                                                                (!((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.OperationalArea.OperationalAreaItems.Any(oa => oa.OA_Name == "CERTIFIER-AREA"))
 											)
 											)
 														||
 										((this.TestDetailsStatusComboBoxEdit.Text != "NichtBestanden")
 															&&
 											(
-												(((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).OperationalArea == null)
+												(((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.OperationalArea == null)
 												||
-                                                        (!((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).OperationalArea.OperationalAreaItems.Any(oa => ((oa.OA_Name == "CERTIFIER-AREA") || (oa.OA_Name == "CAPTAIN-AREA"))))
+                                                        (!((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.OperationalArea.OperationalAreaItems.Any(oa => ((oa.OA_Name == "CERTIFIER-AREA") || (oa.OA_Name == "CAPTAIN-AREA"))))
 											)
 										)
 							)
 						{
 							// The message names the Oid of the confirming user's customer, so the
 							// operator can tell which account was refused.
-							XtraMessageBox.Show("Keine Berechtigung. Evtl. Nutzer '" + ((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).Person.Customer.Oid.ToString() + "' anmelden", "Zertifizierung / Bearbeiten / Prüfungsstatus", MessageBoxButtons.OK, MessageBoxIcon.Error);
+							XtraMessageBox.Show("Keine Berechtigung. Evtl. Nutzer '" + ((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.Person.Customer.Oid.ToString() + "' anmelden", "Zertifizierung / Bearbeiten / Prüfungsstatus", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						}
 						else
 						{
@@ -581,7 +581,7 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 								}
 								else
 								{
-									test.Issue(((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked), Sfb.PersistenceData.Management.CertificateProcess.CertificateHandler.HandleNumberType.Certificate);
+									test.Issue(((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked, Sfb.PersistenceData.Management.CertificateProcess.CertificateHandler.HandleNumberType.Certificate);
 								}
 							}
 							else
@@ -594,7 +594,7 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 								{
 									test.TestStatus = this.TestDetailsStatusComboBoxEdit.Text;
 									this.TestDetailsCertificateStatusTextEdit.Text = this.TestDetailsStatusComboBoxEdit.Text;
-									test.Revoke(((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked));
+									test.Revoke(((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked);
 									this.testXpCollection.Reload();
 								}
 
@@ -1098,7 +1098,7 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 					}
 				}
 
-				if (((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked) != null)
+				if (((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked != null)
 				{
 					// A Test Oid above "0" needs the CERTIFIER-AREA item. A Test Oid of "0" also
 					// accepts CAPTAIN-AREA. A confirming user without an operational area is
@@ -1108,10 +1108,10 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 							(this.UserDetailsTestOidTextEdit.Text.BiggerThan("0")) &&
 							(
 								(
-									((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).OperationalArea == null
+									((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.OperationalArea == null
 								) ||
 								(
-									(!((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).OperationalArea.OperationalAreaItems.Any(oa => oa.OA_Name == "CERTIFIER-AREA"))
+									(!((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.OperationalArea.OperationalAreaItems.Any(oa => oa.OA_Name == "CERTIFIER-AREA"))
 								)
 							)
 						) ||
@@ -1119,16 +1119,16 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 							(this.UserDetailsTestOidTextEdit.Text.Equals("0")) &&
 							(
 								(
-									((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).OperationalArea == null
+									((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.OperationalArea == null
 								) ||
 								(
-									(!((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).OperationalArea.OperationalAreaItems.Any(oa => ((oa.OA_Name == "CERTIFIER-AREA") || (oa.OA_Name == "CAPTAIN-AREA"))))
+									(!((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.OperationalArea.OperationalAreaItems.Any(oa => ((oa.OA_Name == "CERTIFIER-AREA") || (oa.OA_Name == "CAPTAIN-AREA"))))
 								)
 							)
 						)
 					)
 					{
-						XtraMessageBox.Show("Keine Berechtigung. Evtl. Nutzer '" + ((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).Person.Customer.Oid.ToString() + "' anmelden", "Zertifizierung / Usereinstellungen", MessageBoxButtons.OK, MessageBoxIcon.Error);
+						XtraMessageBox.Show("Keine Berechtigung. Evtl. Nutzer '" + ((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.Person.Customer.Oid.ToString() + "' anmelden", "Zertifizierung / Usereinstellungen", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						return false;
 					}
 					else
@@ -1140,7 +1140,7 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 						// Trainee property, with 0 as the fallback.
 						if (this.UserDetailsCommentMemoEdit.Text != "")
 						{
-							Sfb.Shared.Logger.MLog.File(Sfb.Shared.Logger.LogType.CommentFile, this.UserDetailsCommentMemoEdit.Text + "\rBearbeitung von Benutzer: " + this.unitOfWork.GetObjectByKey<PersistenceModel.Management.MasterData.Customer>(Sfb.Shared.Logger.MLog.HandleWithNullCheck(PersistenceModel.Management.Certification.Test.GetPropertyValueByPropertyName<long>(this.test, "Trainee", 0), 0)).GetCustomerNumber() + ", durch Benutzer: " + ((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).Person.Customer.GetCustomerNumber(), true);
+							Sfb.Shared.Logger.MLog.File(Sfb.Shared.Logger.LogType.CommentFile, this.UserDetailsCommentMemoEdit.Text + "\rBearbeitung von Benutzer: " + this.unitOfWork.GetObjectByKey<PersistenceModel.Management.MasterData.Customer>(Sfb.Shared.Logger.MLog.HandleWithNullCheck(PersistenceModel.Management.Certification.Test.GetPropertyValueByPropertyName<long>(this.test, "Trainee", 0), 0)).GetCustomerNumber() + ", durch Benutzer: " + ((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.Person.Customer.GetCustomerNumber(), true);
 							// Focus returns to the comment memo after the entry is written.
 							this.UserDetailsCommentMemoEdit.Select();
 						}
@@ -1152,9 +1152,9 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 						this.testXpCollection.Reload();
 						// ReferenceUser is assigned only when it differs from the confirming user,
 						// so an unchanged user leaves the property untouched.
-						if (this.test.ReferenceUser != ((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked))
+						if (this.test.ReferenceUser != ((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked)
 						{
-							this.test.ReferenceUser = ((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked);
+							this.test.ReferenceUser = ((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked;
 						}
 						// Once a certificate is issued, the ID document status, comment and user
 						// data are kept as they are. Only the customer data and reference user
@@ -1166,7 +1166,7 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 							// SetupUserData hands the resulting customer back through currentUSer.
 							// TestDetailsGridView_FocusedRowObjectChanged does nothing while that
 							// field is null.
-							this.test.SetupUserData(((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked), out currentUSer);
+							this.test.SetupUserData(((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked, out currentUSer);
 						}
 					}
 				}
@@ -1381,26 +1381,26 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 					Form f;
 					this.UserValidationHandling(sender, out f);
 
-					if (((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked) != null)
+					if (((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked != null)
 					{
 						// On this page both issuing and revoking need the CERTIFIER-AREA item;
 						// CAPTAIN-AREA is not enough here.
 						if (
-							(((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).OperationalArea == null)
+							(((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.OperationalArea == null)
 							||
-							(!((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).OperationalArea.OperationalAreaItems.Any(oa => oa.OA_Name == "CERTIFIER-AREA"))
+							(!((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.OperationalArea.OperationalAreaItems.Any(oa => oa.OA_Name == "CERTIFIER-AREA"))
 						)
 						{
-							XtraMessageBox.Show("Keine Berechtigung. Evtl. Nutzer '" + ((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).Person.Customer.Oid.ToString() + "' anmelden", "Zertifizierung / Usereinstellungen", MessageBoxButtons.OK, MessageBoxIcon.Error);
+							XtraMessageBox.Show("Keine Berechtigung. Evtl. Nutzer '" + ((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.Person.Customer.Oid.ToString() + "' anmelden", "Zertifizierung / Usereinstellungen", MessageBoxButtons.OK, MessageBoxIcon.Error);
 							return;
 						}
 
 						// Issuing is reached only after the CERTIFIER-AREA check above passed.
-						this.test.Issue(((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked), Sfb.PersistenceData.Management.CertificateProcess.CertificateHandler.HandleNumberType.Certificate);
+						this.test.Issue(((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked, Sfb.PersistenceData.Management.CertificateProcess.CertificateHandler.HandleNumberType.Certificate);
 					}
 					else
 					{
-						Sfb.Shared.Logger.MLog.File(Sfb.Shared.Logger.LogType.Debug, ((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).ToString());
+						Sfb.Shared.Logger.MLog.File(Sfb.Shared.Logger.LogType.Debug, ((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.ToString());
 					}
 				}
 				else
@@ -1415,25 +1415,25 @@ namespace Sfb.App.CustomerService.ContentProcessControls
 							Form f;
 							this.UserValidationHandling(sender, out f);
 
-							if (((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked) != null)
+							if (((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked != null)
 							{
 								if (
-									(((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).OperationalArea == null)
+									(((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.OperationalArea == null)
 									||
-									(!((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).OperationalArea.OperationalAreaItems.Any(oa => oa.OA_Name == "CERTIFIER-AREA"))
+									(!((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.OperationalArea.OperationalAreaItems.Any(oa => oa.OA_Name == "CERTIFIER-AREA"))
 								)
 								{
-									XtraMessageBox.Show("Keine Berechtigung. Evtl. Nutzer '" + ((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).Person.Customer.Oid.ToString() + "' anmelden", "Zertifizierung / Usereinstellungen", MessageBoxButtons.OK, MessageBoxIcon.Error);
+									XtraMessageBox.Show("Keine Berechtigung. Evtl. Nutzer '" + ((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.Person.Customer.Oid.ToString() + "' anmelden", "Zertifizierung / Usereinstellungen", MessageBoxButtons.OK, MessageBoxIcon.Error);
 									return;
 								}
 
 								// Revoking is reached only after the same CERTIFIER-AREA check
 								// passed.
-								this.test.Revoke(((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked));
+								this.test.Revoke(((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked);
 							}
 							else
 							{
-								Sfb.Shared.Logger.MLog.File(Sfb.Shared.Logger.LogType.Debug, ((PersistenceModel.Management.MasterData.User)((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked).ToString());
+								Sfb.Shared.Logger.MLog.File(Sfb.Shared.Logger.LogType.Debug, ((CommonFormsLib.Dialogs.EnterPasswordDialog)f).UserChecked.ToString());
 							}
 						}
 					}
