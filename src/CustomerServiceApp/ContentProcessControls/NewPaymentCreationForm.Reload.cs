@@ -22,7 +22,7 @@ namespace CustomerServiceApp.ContentProcessControls
         /// Event handler whose only job is reloading the dialog; sender and event data are ignored,
         /// so every firing of the wired event triggers a full LoadData refresh.
         /// </summary>
-        void fg(object sender, EventArgs e)
+        void ReloadData(object sender, EventArgs e)
         {
             LoadData();
         }
