@@ -536,7 +536,7 @@ namespace CustomerServiceApp.ContentOverviewControls
         {
             using (new WaitCursor())
             {
-                DateTime parsedPostingDate;
+                DateTime parsedPostingDate = default(DateTime);
                 if (!string.IsNullOrWhiteSpace(postingDateToolStripTextBox.Text) &&
                     !DateTime.TryParse(postingDateToolStripTextBox.Text, out parsedPostingDate))
                 {
@@ -552,16 +552,15 @@ namespace CustomerServiceApp.ContentOverviewControls
                         {
                             test.Training.HardCopyTrackingNumber = trackingNumberToolStripTextBox.Text;
 
-                            // A blank posting date defaults to now in UTC. Otherwise
-                            // DateTime.Parse uses the current culture; text it cannot read was
-                            // refused above.
+                            // A blank posting date defaults to now in UTC. Otherwise the date
+                            // read above in the current culture is taken.
                             if (string.IsNullOrWhiteSpace(postingDateToolStripTextBox.Text))
                             {
                                 test.Training.HardCopyTrackingDate = DateTime.UtcNow;
                             }
                             else
                             {
-                                test.Training.HardCopyTrackingDate = DateTime.Parse(postingDateToolStripTextBox.Text);
+                                test.Training.HardCopyTrackingDate = parsedPostingDate;
                             }
 
                             // The link is built from the values just stored, so it must come after
