@@ -74,12 +74,12 @@ namespace CustomerServiceApp.ContentOverviewControls
 				Sfb.Shared.Forms.Helper.DragAndDropInitializer.DragAndDropInitializerForCourse.Initialize(courseDragDropHelper.DragCondition);
 
 				var conditions = courseDragDropHelper.DropConditions;
-				// Links courses to a software product. Several items may be dropped at once, and
-				// the user must confirm first.
+				// Links a course to a dropped software product. A course covers one product, so
+				// one product is dropped at a time, and the user must confirm first.
 				conditions.Add(new DragDropCondition<Course, SoftwareProduct>
 				{
 					Effect = DragDropEffects.Link,
-					SingleMultiple = DragDropCondition.SingleMultipleDrops.Multiple,
+					SingleMultiple = DragDropCondition.SingleMultipleDrops.Single,
 					NeedsConfirmation = true,
 					ConfirmationMessageLines = new[] { "Do you really want to assign Course to this Software Product?", "This Courses will be then cover this Software" },
 					DataLinesGeneratorDelegate = Sfb.Shared.Forms.Helper.DragAndDropInitializer.DragAndDropInitializerForSoftware.DataLinesGeneratorDelegate,

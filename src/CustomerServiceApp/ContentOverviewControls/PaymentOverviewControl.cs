@@ -85,7 +85,7 @@ namespace CustomerServiceApp.ContentOverviewControls
 
                     if (payment != null)
                     {
-                        ret.Add(string.Format("Ordered by {0} for {1}, Oid: {2}", payment.OrderedBy.FullName, payment.CustomerGroup != null ? payment.CustomerGroup.Company : (payment.Customer != null ? payment.Customer.FullName : string.Empty), payment.Oid));
+                        ret.Add(string.Format("Ordered by {0} for {1}, Oid: {2}", payment.OrderedBy != null ? payment.OrderedBy.FullName : string.Empty, payment.CustomerGroup != null ? payment.CustomerGroup.Company : (payment.Customer != null ? payment.Customer.FullName : string.Empty), payment.Oid));
                     }
 
                     return ret;
